@@ -1,0 +1,267 @@
+using System;
+
+using System.Collections;
+namespace SiteKioskRuntimeLib{
+	
+	internal sealed partial class _IEmailJobEvents_EventProvider: _IEmailJobEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// Runs on the first subscription, or on the first one after all were removed. It sets the
+		/// connection point and the sink list together.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp0;
+			System.Guid tmp1;
+			Byte[] arr0 = new Byte[16];
+			
+			arr0[0] = (Byte) 42;
+			arr0[1] = (Byte) 234;
+			arr0[2] = (Byte) 160;
+			arr0[3] = (Byte) 177;
+			arr0[4] = (Byte) 239;
+			arr0[5] = (Byte) 3;
+			arr0[6] = (Byte) 116;
+			arr0[7] = (Byte) 74;
+			arr0[8] = (Byte) 148;
+			arr0[9] = (Byte) 215;
+			arr0[10] = (Byte) 178;
+			arr0[11] = (Byte) 139;
+			arr0[12] = (Byte) 152;
+			arr0[13] = (Byte) 141;
+			arr0[14] = (Byte) 233;
+			arr0[15] = (Byte) 148;
+			// The 16 bytes form the interface ID of the e-mail job event source.
+			tmp1 = new System.Guid(arr0);
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
+			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp0;
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+		
+		/// <summary>
+		/// One helper and one Advise per handler, so duplicate delegates need as many removals.
+		/// </summary>
+		public void add_OnProgressChange(_IEmailJobEvents_OnProgressChangeEventHandler value)
+		{
+			_IEmailJobEvents_SinkHelper sinkHelper;
+			int cookie;
+			
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if ( !((this.m_ConnectionPoint != null)) )
+				{
+					this.Init();
+				}
+				
+				sinkHelper = new _IEmailJobEvents_SinkHelper();
+				// If Advise throws, the helper is never stored, and finally still releases the
+				// lock.
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnProgressChangeDelegate = value;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		} // add_OnProgressChange
+		
+		/// <summary>
+		/// Only the first helper whose progress delegate equals value is removed. Non-matching
+		/// values, and calls with no subscription, change nothing.
+		/// </summary>
+		public void remove_OnProgressChange(_IEmailJobEvents_OnProgressChangeEventHandler value)
+		{
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if ( !((this.m_aEventSinkHelpers == null)) )
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					int index = 0;
+					if ( index < count )
+					{
+						do
+						{
+							_IEmailJobEvents_SinkHelper sinkHelper = (_IEmailJobEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+							// Helpers for status text or send completion hold null here and are
+							// skipped.
+							if ( !((sinkHelper.m_OnProgressChangeDelegate == null) || ! ((sinkHelper.m_OnProgressChangeDelegate.Equals(value))) ))
+							{
+								// Removed from the list before Unadvise, so a throwing Unadvise
+								// still leaves the list consistent.
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+								// count precedes RemoveAt: for example, 2 leaves one subscription
+								// that still needs the connection point.
+								if ( count > 1 )
+								{
+									break;
+								}
+								// The last handler is gone. The connection point is released and
+								// both fields are nulled, so a later add calls Init again.
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+								break;
+							}
+							index++;
+						}while ( index < count );
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		} // remove_OnProgressChange
+		
+		public void add_OnStatusTextChange(_IEmailJobEvents_OnStatusTextChangeEventHandler value)
+		{
+			_IEmailJobEvents_SinkHelper sinkHelper;
+			int cookie;
+			
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if ( !((this.m_ConnectionPoint != null)) )
+				{
+					this.Init();
+				}
+				
+				sinkHelper = new _IEmailJobEvents_SinkHelper();
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnStatusTextChangeDelegate = value;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		} // add_OnStatusTextChange
+		
+		public void remove_OnStatusTextChange(_IEmailJobEvents_OnStatusTextChangeEventHandler value)
+		{
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if ( !((this.m_aEventSinkHelpers == null)) )
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					int index = 0;
+					if ( index < count )
+					{
+						do
+						{
+							_IEmailJobEvents_SinkHelper sinkHelper = (_IEmailJobEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+							if ( !((sinkHelper.m_OnStatusTextChangeDelegate == null) || ! ((sinkHelper.m_OnStatusTextChangeDelegate.Equals(value))) ))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+								if ( count > 1 )
+								{
+									break;
+								}
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+								break;
+							}
+							index++;
+						}while ( index < count );
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		} // remove_OnStatusTextChange
+		
+		public void add_OnSendComplete(_IEmailJobEvents_OnSendCompleteEventHandler value)
+		{
+			_IEmailJobEvents_SinkHelper sinkHelper;
+			int cookie;
+			
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if ( !((this.m_ConnectionPoint != null)) )
+				{
+					this.Init();
+				}
+				
+				sinkHelper = new _IEmailJobEvents_SinkHelper();
+				this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnSendCompleteDelegate = value;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		} // add_OnSendComplete
+		
+		public void remove_OnSendComplete(_IEmailJobEvents_OnSendCompleteEventHandler value)
+		{
+			try
+			{
+				System.Threading.Monitor.Enter(this);
+				if ( !((this.m_aEventSinkHelpers == null)) )
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					int index = 0;
+					if ( index < count )
+					{
+						do
+						{
+							_IEmailJobEvents_SinkHelper sinkHelper = (_IEmailJobEvents_SinkHelper) this.m_aEventSinkHelpers[index];
+							if ( !((sinkHelper.m_OnSendCompleteDelegate == null) || ! ((sinkHelper.m_OnSendCompleteDelegate.Equals(value))) ))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(index);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+								if ( count > 1 )
+								{
+									break;
+								}
+								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								this.m_ConnectionPoint = null;
+								this.m_aEventSinkHelpers = null;
+								break;
+							}
+							index++;
+						}while ( index < count );
+					}
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		} // remove_OnSendComplete
+		
+		/// <summary>
+		/// The cast throws unless container is an IConnectionPointContainer. No event source is
+		/// bound until the first add.
+		/// </summary>
+		public _IEmailJobEvents_EventProvider(object container)
+		{
+			this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) container;
+		}
+		
+		public void Dispose()
+		{
+			this.Finalize();
+			System.GC.SuppressFinalize(this);
+		}
+		
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		
+		private ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+	} // _IEmailJobEvents_EventProvider
+} // SiteKioskRuntimeLib
