@@ -1,4 +1,10 @@
 namespace SiteKioskRuntimeLib {
+    [System.Runtime.InteropServices.GuidAttribute("5FB97E21-FF15-421D-8570-D71826AC8FFA")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface IStartpageConfig {
+    }
+
     /// <summary>
     /// Dispatch-based view of the runtime's start page settings. Extending IStartpageConfig means
     /// an object reached through this type also answers the base members, and DispIDs must stay as

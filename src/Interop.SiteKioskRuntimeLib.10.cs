@@ -1943,5 +1943,13 @@ namespace SiteKioskRuntimeLib
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void ISiteKiosk.LogoffWindows();
+
+        public virtual extern event _ISiteKioskEvents_OnAddPluginEventHandler OnAddPlugin;
+        public virtual extern event _ISiteKioskEvents_OnRemovePluginEventHandler OnRemovePlugin;
+        public virtual extern event _ISiteKioskEvents_OnResetEventHandler OnReset;
+        public virtual extern event _ISiteKioskEvents_OnQuitEventHandler OnQuit;
+        public virtual extern event _ISiteKioskEvents_OnConfigLoadedEventHandler OnConfigLoaded;
+        public virtual extern event _ISiteKioskEvents_OnQuit2EventHandler OnQuit2;
+        public virtual extern event _ISiteKioskEvents2_OnEmulatedDeviceDataEventHandler OnEmulatedDeviceData;
     }
 }

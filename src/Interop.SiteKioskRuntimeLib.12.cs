@@ -43,6 +43,15 @@ namespace SiteKioskRuntimeLib
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
+
+        public virtual extern event _ISiteSkinEvents_OnSkinChangeEventHandler OnSkinChange;
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("06FBA48D-47A4-4903-B620-E1E501AC2CEB")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SiteSkinClass))]
+    public interface SiteSkin : ISiteSkin2
+    {
     }
     /// <summary>
     /// Wrapper for the slide animation object. Start and Stop are the only members declared here;
@@ -67,6 +76,17 @@ namespace SiteKioskRuntimeLib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743818)]
         public virtual extern void Stop();
+
+        public virtual extern event _ISmoothSlideEvents_OnStartEventHandler OnStart;
+        public virtual extern event _ISmoothSlideEvents_OnStopEventHandler OnStop;
+        public virtual extern event _ISmoothSlideEvents_OnUpdatePositionEventHandler OnUpdatePosition;
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("692E3DEB-040C-4334-88F9-1976FD66607F")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SmoothSlideClass))]
+    public interface SmoothSlide : ISmoothSlide
+    {
     }
     /// <summary>
     /// Wrapper for a string table. It implements only IStringTable, so there are no older explicit
@@ -102,6 +122,13 @@ namespace SiteKioskRuntimeLib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(3)]
         public virtual extern void SelectLanguage([global::System.Runtime.InteropServices.InAttribute()] int al_LangID);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("D9BAF341-2E68-4EFA-A3AE-03EA9D07DA68")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(StringTableClass))]
+    public interface StringTable : IStringTable
+    {
     }
     /// <summary>
     /// Wrapper for the browsing-restriction and authentication object. It implements both
@@ -200,6 +227,13 @@ namespace SiteKioskRuntimeLib
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool ISurfArea.CheckAndProceedAuthentication([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string as_URL, [global::System.Runtime.InteropServices.InAttribute()] bool ab_IsFrame);
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("CBA73867-7A7A-4F9A-A8DA-1012AC00F127")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SurfAreaClass))]
+    public interface SurfArea : ISurfArea2
+    {
     }
     /// <summary>
     /// The URL-settings wrapper implements four interface generations. Each property is declared
@@ -465,6 +499,13 @@ namespace SiteKioskRuntimeLib
             get;
         }
     }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("EB5EC7BA-7ADA-4442-9D39-F1D46A455320")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(URLsClass))]
+    public interface URLs : IURLs4
+    {
+    }
     /// <summary>
     /// Wrapper for a window snapshot. RefreshData re-reads the native state, so values read before
     /// the call may be stale.
@@ -477,6 +518,13 @@ namespace SiteKioskRuntimeLib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(50)]
         public virtual extern void RefreshData();
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("A049E008-D9D4-46EB-B901-79D0A6D6EC53")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(WindowInfoClass))]
+    public interface WindowInfo : IWindowInfo
+    {
     }
     /// <summary>
     /// Window manager wrapper. Windows are identified by an int handle, which on 64-bit is narrower
@@ -535,6 +583,19 @@ namespace SiteKioskRuntimeLib
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(61)]
         public virtual extern void ExcludeFromWindowManagement([global::System.Runtime.InteropServices.InAttribute()] int ah_Window);
+
+        public virtual extern event _IWindowListEvents_OnInsertEventHandler OnInsert;
+        public virtual extern event _IWindowListEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event _IWindowListEvents_OnRemoveEventHandler OnRemove;
+        public virtual extern event _IWindowListEvents_OnRefreshEventHandler OnRefresh;
+        public virtual extern event _IWindowListEvents_OnMinMaxEventHandler OnMinMax;
+    }
+
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("C44837D9-E23B-4EBE-96DB-F0FC706A8A70")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(WindowListClass))]
+    public interface WindowList : IWindowList4
+    {
     }
     /// <summary>
     /// Pure dispinterface for animation events. FHidden hides it from type browsers, and events

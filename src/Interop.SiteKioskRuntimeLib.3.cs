@@ -211,12 +211,12 @@ namespace SiteKioskRuntimeLib
         }
         
         /// <summary>
-        /// Calls Finalize directly. SuppressFinalize then keeps the garbage collector from running
-        /// it a second time.
+        /// Calls Finalize through reflection. SuppressFinalize then keeps the garbage collector from
+        /// running it a second time.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -594,7 +594,7 @@ namespace SiteKioskRuntimeLib
         
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -763,7 +763,7 @@ namespace SiteKioskRuntimeLib
         
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -1029,7 +1029,7 @@ namespace SiteKioskRuntimeLib
         
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }
@@ -1198,7 +1198,7 @@ namespace SiteKioskRuntimeLib
         
         public void Dispose()
         {
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             global::System.GC.SuppressFinalize(this);
         }
     }

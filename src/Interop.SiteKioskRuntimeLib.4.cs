@@ -282,7 +282,7 @@ namespace SiteKioskRuntimeLib
 
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -314,6 +314,17 @@ namespace SiteKioskRuntimeLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610743820)]
 		public virtual extern void Stop();
+
+		public virtual extern event _IBounceSlideEvents_OnStartEventHandler OnStart;
+		public virtual extern event _IBounceSlideEvents_OnStopEventHandler OnStop;
+		public virtual extern event _IBounceSlideEvents_OnUpdatePositionEventHandler OnUpdatePosition;
+	}
+
+	[ComImport]
+	[Guid("D9BE3D19-A3C6-494C-8E61-3AE2F24842C1")]
+	[CoClass(typeof(BounceSlideClass))]
+	public interface BounceSlide : IBounceSlide
+	{
 	}
 
 	[Guid("36136334-8DE3-43FD-9459-CAC918D57950")]
@@ -326,6 +337,18 @@ namespace SiteKioskRuntimeLib
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern object RequestConnection([In] [MarshalAs(UnmanagedType.BStr)] string abs_ConnectReason, [In] bool avb_WaitForConnection, [In] bool avb_NoIdleReset);
+
+		public virtual extern event _IDialupEvents_OnConnectEventHandler OnConnect;
+		public virtual extern event _IDialupEvents_OnDisconnectEventHandler OnDisconnect;
+		public virtual extern event _IDialupEvents_OnErrorEventHandler OnError;
+		public virtual extern event _IDialupEvents_OnProgressEventHandler OnProgress;
+	}
+
+	[ComImport]
+	[Guid("9EA8CC34-1E00-424F-8582-E44CDFA19257")]
+	[CoClass(typeof(DialupClass))]
+	public interface Dialup : IDialup
+	{
 	}
 
 	[Guid("39306855-DDDD-4DF5-ABBD-03B6460620C4")]
@@ -342,6 +365,13 @@ namespace SiteKioskRuntimeLib
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern object CreateBounceSlide();
+	}
+
+	[ComImport]
+	[Guid("5597D374-0481-4475-AB61-922BA94DCA08")]
+	[CoClass(typeof(EffectsClass))]
+	public interface Effects : IEffects
+	{
 	}
 
 	[Guid("D6202D1A-2BDA-4079-9585-C300C2BB672E")]
@@ -365,6 +395,13 @@ namespace SiteKioskRuntimeLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		extern object IEmail.CreateJob([In] bool avb_Initialized = true);
+	}
+
+	[ComImport]
+	[Guid("6FEA99FB-0BF9-420F-8308-BEC9AFCAD70D")]
+	[CoClass(typeof(EmailClass))]
+	public interface Email : IEmail2
+	{
 	}
 
 	[ComSourceInterfaces("SiteKioskRuntimeLib._IEmailJobEvents\0\0")]
@@ -407,6 +444,17 @@ namespace SiteKioskRuntimeLib
 		[DispId(50)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void Send([In] int al_Timeout, [In] bool ab_Sync = false, [In] bool ab_RequestConnection = true);
+
+		public virtual extern event _IEmailJobEvents_OnProgressChangeEventHandler OnProgressChange;
+		public virtual extern event _IEmailJobEvents_OnStatusTextChangeEventHandler OnStatusTextChange;
+		public virtual extern event _IEmailJobEvents_OnSendCompleteEventHandler OnSendComplete;
+	}
+
+	[ComImport]
+	[Guid("42D297F7-89D9-4038-9E9C-4138A7632070")]
+	[CoClass(typeof(EmailJobClass))]
+	public interface EmailJob : IEmailJob
+	{
 	}
 
 	/// <summary>
@@ -421,6 +469,13 @@ namespace SiteKioskRuntimeLib
 		[DispId(1)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		public virtual extern void InitScriptInterface();
+	}
+
+	[ComImport]
+	[Guid("92B4A4B4-DF3B-498A-8694-795A98A5F813")]
+	[CoClass(typeof(HtmlViewExternalClass))]
+	public interface HtmlViewExternal : IHtmlViewExternal
+	{
 	}
 
 	[TypeLibType(4160)]
@@ -596,5 +651,53 @@ namespace SiteKioskRuntimeLib
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 			get;
 		}
+	}
+
+	[ComImport]
+	[Guid("9EA8CC34-1E00-424F-8582-E44CDFA19257")]
+	[TypeLibType(4160)]
+	public interface IDialup
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		object RequestConnection([In] [MarshalAs(UnmanagedType.BStr)] string abs_ConnectReason, [In] bool avb_WaitForConnection, [In] bool avb_NoIdleReset);
+	}
+
+	[ComImport]
+	[Guid("5597D374-0481-4475-AB61-922BA94DCA08")]
+	[TypeLibType(4160)]
+	public interface IEffects
+	{
+		[DispId(1)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		object CreateSmoothSlide();
+
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		object CreateBounceSlide();
+	}
+
+	[ComImport]
+	[Guid("9218EE1B-25AE-48F1-A41C-F759BB557A82")]
+	[TypeLibType(4160)]
+	public interface IEmail
+	{
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object CreateJob([In] bool avb_Initialized = true);
+	}
+
+	[ComImport]
+	[Guid("6FEA99FB-0BF9-420F-8308-BEC9AFCAD70D")]
+	[TypeLibType(4160)]
+	public interface IEmail2 : IEmail
+	{
+		[DispId(50)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object CreateJob([In] bool avb_Initialized = true);
 	}
 }

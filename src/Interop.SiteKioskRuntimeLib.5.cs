@@ -2,6 +2,12 @@ namespace SiteKioskRuntimeLib {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [TypeLibType((short)4160)]
+    [Guid("04579D13-76DA-4DCB-A79A-A10C3045352E")]
+    [ComImport]
+    public interface IEmailConfig {
+    }
+
     /// <summary>
     /// TypeLibType 4160 is FDispatchable | FDual, so the runtime can call these members through the
     /// vtable or through IDispatch. Member order in this interface must match the runtime's vtable
@@ -614,5 +620,27 @@ namespace SiteKioskRuntimeLib {
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
         }
+    }
+
+    [TypeLibType((short)4160)]
+    [Guid("92B4A4B4-DF3B-498A-8694-795A98A5F813")]
+    [ComImport]
+    public interface IHtmlViewExternal {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void InitScriptInterface();
+    }
+
+    [TypeLibType((short)4160)]
+    [Guid("DF7606EA-4101-4952-9D3C-4603414EEFFF")]
+    [ComImport]
+    public interface ILocaleManager3 {
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Reset();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(8)]
+        void RaiseKeyPressed([In][MarshalAs(UnmanagedType.BStr)] string abs_KeyName);
     }
 }

@@ -5,6 +5,13 @@ namespace SiteKioskRuntimeLib
     using System.Runtime.InteropServices;
     
     
+    [ComImport()]
+    [Guid("3A243DCF-0959-4D6E-B2C9-FFFC0544B16F")]
+    [TypeLibType(((short)(4160)))]
+    public interface IMultimedia
+    {
+    }
+    
     /// <summary>
     /// The IMultimedia2 interface.
     /// </summary>
@@ -528,6 +535,13 @@ namespace SiteKioskRuntimeLib
     }
     
     
+    [ComImport()]
+    [Guid("24365894-D1E1-448C-A276-62CAB59505DF")]
+    [TypeLibType(((short)(4160)))]
+    public interface IOnScreenKeyboard
+    {
+    }
+    
     /// <summary>
     /// The IOnScreenKeyboard2 interface.
     /// </summary>
@@ -699,5 +713,23 @@ namespace SiteKioskRuntimeLib
         /// </summary>
         [DispId(50)]
         void ExcludePages([In(), MarshalAs(UnmanagedType.BStr)] string abs_UrlContext, [In(), MarshalAs(UnmanagedType.BStr)] string abs_Url);
+    }
+    
+    [ComImport()]
+    [Guid("59097DB7-B333-4A35-830F-220EE7ECE61D")]
+    [TypeLibType(((short)(4160)))]
+    public interface IScheduler
+    {
+        [DispId(1)]
+        void RemoveEvent([In] int ai_ID);
+
+        [DispId(2)]
+        int AddPeriodicEvent([In] int al_Interval, [In][MarshalAs(UnmanagedType.IDispatch)] object ak_FunctorDisp_);
+
+        [DispId(3)]
+        int AddFixedTimeEvent([In] int al_Hour, [In] int al_Minute, [In] int al_Second, [In][MarshalAs(UnmanagedType.IDispatch)] object ak_FunctorDisp_);
+
+        [DispId(4)]
+        int AddDelayedEvent([In] int al_Delay, [In][MarshalAs(UnmanagedType.IDispatch)] object ak_FunctorDisp_);
     }
 }

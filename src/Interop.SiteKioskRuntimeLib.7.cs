@@ -555,4 +555,186 @@ namespace SiteKioskRuntimeLib
         [DispId(47)]
         void Print();
     }
+
+    [ComImport]
+    [Guid("F5F44990-0618-4335-B179-705F41A21083")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISiteSkin
+    {
+        object StringTable
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        string SkinName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        string SubSkinName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+    }
+
+    [ComImport]
+    [Guid("06FBA48D-47A4-4903-B620-E1E501AC2CEB")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISiteSkin2 : ISiteSkin
+    {
+    }
+
+    [ComImport]
+    [Guid("509E1C31-EE72-4179-A29F-06AD732276E7")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISKDownload
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Start();
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Pause();
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Resume();
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Abort();
+    }
+
+    [ComImport]
+    [Guid("E94539D2-29C9-4D45-901C-2893C67FC0BE")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISKDownloadList
+    {
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        System.Collections.IEnumerator GetEnumerator();
+
+        object this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        string DownloadFolder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        int DownloadLimit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        int ActiveDownloads
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void ClearDownloadDirectories();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void Remove([MarshalAs(UnmanagedType.IDispatch), In] object pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void RemoveByIdx([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        void RemoveAll();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object CreateDownload([In][MarshalAs(UnmanagedType.BStr)] string abs_Url, [In] int adw_Flags);
+    }
+
+    [ComImport]
+    [Guid("F1B39CEC-BF4E-4572-863C-B2FCD85D07FA")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISKDownloadList2 : ISKDownloadList
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(100)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        new void ClearDownloadDirectories();
+
+        [DispId(101)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        new void Remove([In][MarshalAs(UnmanagedType.IDispatch)] object pVal);
+
+        [DispId(102)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        new void RemoveByIdx([In] int Index);
+
+        [DispId(103)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        new void RemoveAll();
+
+        [DispId(104)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        new object CreateDownload([In][MarshalAs(UnmanagedType.BStr)] string abs_Url, [In] int adw_Flags);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(105)]
+        bool IsDownloadSupported([In][MarshalAs(UnmanagedType.BStr)] string abs_Url);
+    }
+
+    [ComImport]
+    [Guid("3CE32AF9-D26A-4059-8526-E34B1CB167E4")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISKGeoLocation
+    {
+        [DispId(101)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        double GetLatitude();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(102)]
+        double GetLongitude();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(103)]
+        double GetAltitude();
+    }
+
+    [ComImport]
+    [Guid("692E3DEB-040C-4334-88F9-1976FD66607F")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISmoothSlide
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743817)]
+        void Start();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610743818)]
+        void Stop();
+    }
 }

@@ -192,6 +192,16 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(8)]
         public extern virtual void RaiseKeyPressed([In][MarshalAs(UnmanagedType.BStr)] string abs_KeyName);
+
+        public virtual extern event _ILocaleManagerEvents_OnLanguageChangeEventHandler OnLanguageChange;
+        public virtual extern event _ILocaleManagerEvents2_OnKeyboardLayoutChangeEventHandler OnKeyboardLayoutChange;
+    }
+
+    [ComImport]
+    [Guid("DF7606EA-4101-4952-9D3C-4603414EEFFF")]
+    [CoClass(typeof(LocaleManagerClass))]
+    public interface LocaleManager : ILocaleManager3
+    {
     }
 
     /// <summary>
@@ -243,6 +253,20 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(67)]
         public extern virtual void ToggleMicMuted();
+
+        public virtual extern event _IMultimediaEvents_OnVolumeChangedEventHandler OnVolumeChanged;
+        public virtual extern event _IMultimediaEvents_OnMuteChangedEventHandler OnMuteChanged;
+        public virtual extern event _IMultimediaEvents_OnRecVolumeChangedEventHandler OnRecVolumeChanged;
+        public virtual extern event _IMultimediaEvents_OnRecMuteChangedEventHandler OnRecMuteChanged;
+        public virtual extern event _IMultimediaEvents_OnMicVolumeChangedEventHandler OnMicVolumeChanged;
+        public virtual extern event _IMultimediaEvents_OnMicMuteChangedEventHandler OnMicMuteChanged;
+    }
+
+    [ComImport]
+    [Guid("E3951076-0FB4-4526-B154-DEAC34BD2ABE")]
+    [CoClass(typeof(MultimediaClass))]
+    public interface Multimedia : IMultimedia3
+    {
     }
 
     /// <summary>
@@ -309,6 +333,15 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         extern object INetwork.CreateHTTPPost();
+
+        public virtual extern event _INetworkEvents_CheckInternetConnectionCompleteEventHandler CheckInternetConnectionComplete;
+    }
+
+    [ComImport]
+    [Guid("72799243-96A1-4961-BEDB-B04D5A895F63")]
+    [CoClass(typeof(NetworkClass))]
+    public interface Network : INetwork3
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -332,6 +365,18 @@ namespace SiteKioskRuntimeLib
         [DispId(14)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual void SetUrlForWindow([In] int ah_Window_, [In][MarshalAs(UnmanagedType.BStr)] string Url);
+
+        public virtual extern event _IOnScreenKeyboardEvents_OnFullKeyboardEventHandler OnFullKeyboard;
+        public virtual extern event _IOnScreenKeyboardEvents_OnSmallKeyboardEventHandler OnSmallKeyboard;
+        public virtual extern event _IOnScreenKeyboardEvents_OnVisibilityChangeEventHandler OnVisibilityChange;
+        public virtual extern event _IOnScreenKeyboardEvents_OnNewLayoutEventHandler OnNewLayout;
+    }
+
+    [ComImport]
+    [Guid("D90CD981-782F-4FC2-B6CF-7933ECD71CD3")]
+    [CoClass(typeof(OnScreenKeyboardClass))]
+    public interface OnScreenKeyboard : IOnScreenKeyboard4
+    {
     }
 
     /// <summary>
@@ -359,6 +404,17 @@ namespace SiteKioskRuntimeLib
         [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public extern virtual void Abort();
+
+        public virtual extern event _ISKDownloadEvents_OnProgressEventHandler OnProgress;
+        public virtual extern event _ISKDownloadEvents_OnStatusChangedEventHandler OnStatusChanged;
+        public virtual extern event _ISKDownloadEvents_OnViewerOpenedEventHandler OnViewerOpened;
+    }
+
+    [ComImport]
+    [Guid("509E1C31-EE72-4179-A29F-06AD732276E7")]
+    [CoClass(typeof(SKDownloadClass))]
+    public interface SKDownload : ISKDownload
+    {
     }
 
     [Guid("12B03BCD-1B45-452B-BA63-876F4FDCE150")]
@@ -468,5 +524,16 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         extern object ISKDownloadList.CreateDownload([In][MarshalAs(UnmanagedType.BStr)] string abs_Url, [In] int adw_Flags);
+
+        public virtual extern event _ISKDownloadListEvents_OnNewDownloadEventHandler OnNewDownload;
+        public virtual extern event _ISKDownloadListEvents_OnRemoveDownloadEventHandler OnRemoveDownload;
+        public virtual extern event _ISKDownloadListEvents_OnDownloadSuppressedEventHandler OnDownloadSuppressed;
+    }
+
+    [ComImport]
+    [Guid("F1B39CEC-BF4E-4572-863C-B2FCD85D07FA")]
+    [CoClass(typeof(SKDownloadListClass))]
+    public interface SKDownloadList : ISKDownloadList2
+    {
     }
 }

@@ -22,6 +22,16 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(103)]
         public virtual extern double GetAltitude();
+
+        public virtual extern event _ISKGeoLocationEvents_OnLocationChangedEventHandler OnLocationChanged;
+        public virtual extern event _ISKGeoLocationEvents_OnStatusChangedEventHandler OnStatusChanged;
+    }
+
+    [ComImport]
+    [Guid("3CE32AF9-D26A-4059-8526-E34B1CB167E4")]
+    [CoClass(typeof(SKGeoLocationClass))]
+    public interface SKGeoLocation : ISKGeoLocation
+    {
     }
     [ComImport]
     [Guid("BD845078-8CCB-4FCD-93E9-B3D08BA733F1")]
@@ -43,5 +53,12 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern int AddDelayedEvent([In] int al_Delay, [In][MarshalAs(UnmanagedType.IDispatch)] object ak_FunctorDisp_);
+    }
+
+    [ComImport]
+    [Guid("59097DB7-B333-4A35-830F-220EE7ECE61D")]
+    [CoClass(typeof(SchedulerClass))]
+    public interface Scheduler : IScheduler
+    {
     }
 }

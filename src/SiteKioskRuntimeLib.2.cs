@@ -107,6 +107,10 @@ namespace SiteKioskRuntimeLib
     /// as handler types for the matching event members.
     /// </summary>
     [ComVisible(false)]
+    public delegate void _ISiteKioskEvents_OnAddPluginEventHandler(
+        [MarshalAs(UnmanagedType.IUnknown)] [In] object ak_Plugin__);
+
+    [ComVisible(false)]
     public delegate void _ISiteKioskEvents_OnConfigLoadedEventHandler();
 
     [ComVisible(false)]
@@ -117,7 +121,17 @@ namespace SiteKioskRuntimeLib
     public delegate void _ISiteKioskEvents_OnQuitEventHandler();
 
     [ComVisible(false)]
+    public delegate void _ISiteKioskEvents_OnRemovePluginEventHandler(
+        [MarshalAs(UnmanagedType.IUnknown)] [In] object ak_Plugin__);
+
+    [ComVisible(false)]
     public delegate void _ISiteKioskEvents_OnResetEventHandler();
+
+    [ComVisible(false)]
+    public delegate void _ISiteKioskEvents2_OnEmulatedDeviceDataEventHandler(
+        [In] uint deviceId,
+        [In] uint keyCode,
+        [In][MarshalAs(UnmanagedType.BStr)] string character);
 
     /// <summary>
     /// Parameter order must match the interface member exactly, since handlers are bound by
@@ -133,6 +147,10 @@ namespace SiteKioskRuntimeLib
     [ComVisible(false)]
     public delegate void _ISiteKioskUIEvents_OnShowSplitWindowEventHandler(
         [In] bool ab_Visible);
+
+    [ComVisible(false)]
+    public delegate void _ISiteKioskUIEvents_OnSplitDockingSideChangedEventHandler(
+        [In][MarshalAs(UnmanagedType.BStr)] string bstrDockingSide);
 
     [ComVisible(false)]
     public delegate void _ISiteKioskUIEvents_OnSplitWindowAreaChangedEventHandler(
@@ -231,6 +249,24 @@ namespace SiteKioskRuntimeLib
         void OnSkinLanguageChange(
             [In] int al_NewLangID);
     }
+
+    [ComImport()]
+    [Guid("9D65B671-10F5-4B49-BAA4-BC67FBD0638D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType((short)0x1010)]
+    public interface _ISiteSkinEvents
+    {
+        [DispId(10000)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnSkinChange(
+            [In][MarshalAs(UnmanagedType.BStr)] string bstrOldSkin,
+            [In][MarshalAs(UnmanagedType.BStr)] string bstrSkin);
+    }
+
+    [ComVisible(false)]
+    public delegate void _ISiteSkinEvents_OnSkinChangeEventHandler(
+        [In][MarshalAs(UnmanagedType.BStr)] string bstrOldSkin,
+        [In][MarshalAs(UnmanagedType.BStr)] string bstrSkin);
 
     [ComImport()]
     [Guid("2BC603BB-2156-4387-9AA4-12F66D618FE1")]

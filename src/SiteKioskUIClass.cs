@@ -573,5 +573,17 @@ namespace SiteKioskRuntimeLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void ISiteKioskUI6.ProtectDialog([In] int dialogID, [In] bool protect);
+
+        public virtual extern event _ISiteKioskUIEvents_OnMainWindowAreaChangedEventHandler OnMainWindowAreaChanged;
+        public virtual extern event _ISiteKioskUIEvents_OnSplitWindowAreaChangedEventHandler OnSplitWindowAreaChanged;
+        public virtual extern event _ISiteKioskUIEvents_OnSplitDockingSideChangedEventHandler OnSplitDockingSideChanged;
+        public virtual extern event _ISiteKioskUIEvents_OnShowSplitWindowEventHandler OnShowSplitWindow;
+    }
+
+    [ComImport]
+    [Guid("92FC3DC3-00CF-420B-9A62-7C21ED91E90B")]
+    [CoClass(typeof(SiteKioskUIClass))]
+    public interface SiteKioskUI : ISiteKioskUI7
+    {
     }
 }

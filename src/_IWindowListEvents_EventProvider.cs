@@ -389,7 +389,7 @@ namespace SiteKioskRuntimeLib{
 		
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			// Stops the garbage collector from running the finalizer after it has already been
 			// called here.
 			System.GC.SuppressFinalize(this);
