@@ -6,10 +6,10 @@ using System.Threading;
 
 namespace SiteKioskRuntimeLib
 {
-    // For each source interface: the managed event interface that a coclass lists, and the rest of
-    // its partial event provider. ComEventInterface names the provider that the runtime creates,
-    // with the COM object as its connection point container, when a handler is first added to one
-    // of the coclass's events.
+    // For each source interface: its managed event interface, which the coclasses that source it
+    // list, and the rest of its partial event provider. ComEventInterface names the provider that
+    // the runtime creates, with the COM object as its connection point container, when a handler
+    // is first added to one of a coclass's events.
 
     internal static class EventProviderFinalizer
     {
