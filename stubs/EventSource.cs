@@ -28,10 +28,7 @@ namespace Stubs
         private delegate uint RefCountMethod(IntPtr self);
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private delegate int GetConnectionInterfaceMethod(IntPtr self, out Guid iid);
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private delegate int GetPointerMethod(IntPtr self, out IntPtr result);
+        private delegate int NotImplementedMethod(IntPtr self, IntPtr result);
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private delegate int AdviseMethod(IntPtr self, IntPtr sink, out int cookie);
@@ -58,17 +55,18 @@ namespace Stubs
         public EventSource(params Type[] sourceInterfaces)
         {
             this.sourceInterfaces = new HashSet<Guid>(sourceInterfaces.Select(type => type.GUID));
-            // IConnectionPoint's vtable: IUnknown's three slots, then its own five in order.
+            // IConnectionPoint's vtable: IUnknown's three slots, then its own five in order. The
+            // providers call only Advise and Unadvise; the other three answer E_NOTIMPL.
             methods = new Delegate[]
             {
                 new QueryInterfaceMethod(QueryInterface),
                 new RefCountMethod(AddRef),
                 new RefCountMethod(Release),
-                new GetConnectionInterfaceMethod(GetConnectionInterface),
-                new GetPointerMethod(NotImplemented),
+                new NotImplementedMethod(NotImplemented),
+                new NotImplementedMethod(NotImplemented),
                 new AdviseMethod(Advise),
                 new UnadviseMethod(Unadvise),
-                new GetPointerMethod(NotImplemented),
+                new NotImplementedMethod(NotImplemented),
             };
             vtable = Marshal.AllocHGlobal(IntPtr.Size * methods.Length);
             for (int i = 0; i < methods.Length; i++)
@@ -152,18 +150,8 @@ namespace Stubs
             }
         }
 
-        private int GetConnectionInterface(IntPtr self, out Guid iid)
+        private int NotImplemented(IntPtr self, IntPtr result)
         {
-            lock (sync)
-            {
-                iid = connectionPoints[self];
-            }
-            return S_OK;
-        }
-
-        private int NotImplemented(IntPtr self, out IntPtr result)
-        {
-            result = IntPtr.Zero;
             return E_NOTIMPL;
         }
 
