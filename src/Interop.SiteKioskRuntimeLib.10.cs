@@ -1811,6 +1811,229 @@ namespace SiteKioskRuntimeLib
         extern void ISiteKiosk8.GetPingInterval([MarshalAs(UnmanagedType.BStr)] string abs_AppName, ref int al_IntervalInSec);
 
         /// <summary>
+        /// The ISiteKiosk9 block lists the ISiteKiosk8 properties; its methods are the public
+        /// members above.
+        /// </summary>
+        extern object ISiteKiosk9.Logfile
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Dialup
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Email
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.SiteKioskUI
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Scheduler
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Effects
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Keyboard
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.URLs
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.LocaleManager
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Printer
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Version
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.ScreenSaver
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.SiteSkin
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Plugins
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.ExternalApps
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.WindowList
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string ISiteKiosk9.SiteKioskDirectory
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern uint ISiteKiosk9.ProcessID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Network
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Multimedia
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string ISiteKiosk9.ComputerGUID
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern object ISiteKiosk9.ScriptDispatch
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern string ISiteKiosk9.ComputerName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Config
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Security
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.StartSettings
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Favorites
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.Clipboard
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.CDRecording
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.XML
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern int ISiteKiosk9.ShutdownMode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        extern object ISiteKiosk9.SecondMonitorBrowser
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.RemovableStorage
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.GeoLocation
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKiosk9.SurfArea
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern int ISiteKiosk9.MainUIWindow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
         /// The ISiteKiosk block lists the smallest set in the class: the subsystem properties,
         /// SiteKioskDirectory, ProcessID, AttachScriptInterfaces and the six session and Windows
         /// actions.

@@ -1562,6 +1562,96 @@ namespace SiteKioskRuntimeLib {
     [SuppressUnmanagedCodeSecurity]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISiteKiosk9 : ISiteKiosk8 {
+        new object Logfile {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Dialup {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Email {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object SiteKioskUI {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Scheduler {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Effects {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Keyboard {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object URLs {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object LocaleManager {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Printer {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Version {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object ScreenSaver {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object SiteSkin {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Plugins {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object ExternalApps {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object WindowList {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new string SiteKioskDirectory {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        new uint ProcessID {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
         [DispId(150)]
         new void AttachScriptInterfaces([MarshalAs(UnmanagedType.IDispatch), In] object ak_WebBrowserDisp_);
 
@@ -1583,6 +1673,31 @@ namespace SiteKioskRuntimeLib {
         [DispId(156)]
         new void LogoffWindows();
 
+        new object Network {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Multimedia {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new string ComputerGUID {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        new object ScriptDispatch {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new string ComputerName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
         [DispId(157)]
         new void SaveLocalConfig();
 
@@ -1599,6 +1714,46 @@ namespace SiteKioskRuntimeLib {
         [return: MarshalAs(UnmanagedType.IDispatch)]
         new object LoadScript([MarshalAs(UnmanagedType.BStr), In] string szPath);
 
+        new object Config {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Security {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object StartSettings {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Favorites {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object Clipboard {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object CDRecording {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object XML {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new int ShutdownMode {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
         [DispId(170)]
         new int DeleteTempInternetFilesAndCertificates([In] bool bShowDialog, [In] bool bCache, [In] bool bCookies, [In] bool bEndSession, [In] bool bHistory, [MarshalAs(UnmanagedType.IDispatch), Optional, In, IDispatchConstant] object pCallback, [In] bool bCertificates = false);
 
@@ -1612,6 +1767,34 @@ namespace SiteKioskRuntimeLib {
         [DispId(173)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         new object CreateScript([In] bool ab_UseSiteKiosk = true);
+
+        new object SecondMonitorBrowser {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object RemovableStorage {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object GeoLocation {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new object SurfArea {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        new int MainUIWindow {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [param: In]
+            set;
+        }
 
         [DispId(180)]
         new void Ping([MarshalAs(UnmanagedType.BStr), In] string abs_AppName, [In] int al_ProcessId);
@@ -1634,12 +1817,12 @@ namespace SiteKioskRuntimeLib {
     }
 
     /// <summary>
-    /// This interface reuses the factory class's GUID. Changing either GUID breaks activation,
-    /// because COM looks up the registered class by these exact values.
+    /// This interface carries ISiteKioskFactory's IID, the one a cast to it asks the object for.
+    /// The class keeps its own GUID, by which COM looks up the registered class.
     /// </summary>
     [ComImport]
     [CoClass(typeof(SiteKioskFactoryClass))]
-    [Guid("1CA0D073-4ABB-4D06-B318-BFFDE38E4903")]
+    [Guid("4C31F283-F440-42B8-BA9E-576AB22D9B02")]
     [SuppressUnmanagedCodeSecurity]
     public interface SiteKioskFactory : ISiteKioskFactory {
     }

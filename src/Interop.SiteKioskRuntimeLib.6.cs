@@ -262,12 +262,36 @@ namespace SiteKioskRuntimeLib
     public interface INetwork3 : SiteKioskRuntimeLib.INetwork2
     {
         /// <summary>
-        /// This is redeclared so its slot stays first, with CheckInternetConnection following it in
-        /// the vtable.
+        /// INetwork2's members are redeclared in its order so that they keep their slots, with
+        /// CheckInternetConnection following Downloads in the vtable.
         /// </summary>
         [DispId(1)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         new object CreateHTTPPost();
+        
+        [DispId(2)]
+        new string FullyQualifiedDomainName
+        {
+            [DispId(2)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
+        [DispId(3)]
+        new object InternetAddresses
+        {
+            [DispId(3)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+        
+        [DispId(4)]
+        new object Downloads
+        {
+            [DispId(4)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
         
         /// <summary>
         /// The parameter is optional with a default value, so C# callers may leave out the server

@@ -199,10 +199,10 @@ namespace SiteKioskRuntimeLib
     }
 
     /// <summary>
-    /// ISiteKioskUI7 redeclares every DispId 1 to 13 member of ISiteKioskUI6 because a ComImport
-    /// interface builds its vtable only from its own declared members. Slot order here must match
-    /// the native layout, so reordering or removing one of these shifts CreateBrowserWindowEx onto
-    /// the wrong native method.
+    /// ISiteKioskUI7 redeclares every member of ISiteKioskUI6, properties included, because a
+    /// ComImport interface builds its vtable only from its own declared members. Slot order here
+    /// must match the native layout, so reordering or removing one of these shifts
+    /// CreateBrowserWindowEx onto the wrong native method.
     /// </summary>
     [ComImport]
     [Guid("92FC3DC3-00CF-420B-9A62-7C21ED91E90B")]
@@ -261,15 +261,112 @@ namespace SiteKioskRuntimeLib
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object CreateDateTimeFormatter();
 
+        [DispId(50)]
+        object Workarea
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(50)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [DispId(51)]
+        object CommonDialogs
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(51)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [DispId(52)]
+        object PopupManager
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(52)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [DispId(60)]
+        bool HideConfigWarnDlg
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(60)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(60)]
+            [param: In]
+            set;
+        }
+
         /// <summary>
-        /// CreateRectangle is declared here in DispId order, but in ISiteKioskUI6 it comes after
-        /// HideConfigWarnDlg. Vtable position follows the order of declaration, not the DispId, so
-        /// each interface keeps its own order.
+        /// CreateRectangle comes after HideConfigWarnDlg, as in ISiteKioskUI6, and not in DispId
+        /// order: vtable position follows the order of declaration, not the DispId.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object CreateRectangle();
+
+        [DispId(61)]
+        object MainWindowArea
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(61)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(61)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [DispId(62)]
+        object SplitWindowArea
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(62)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(62)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [DispId(63)]
+        bool SplitWindowVisible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(63)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(63)]
+            [param: In]
+            set;
+        }
+
+        [DispId(64)]
+        string DockingSide
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(64)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(64)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
@@ -675,10 +772,42 @@ namespace SiteKioskRuntimeLib
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISKDownloadList2 : ISKDownloadList
     {
+        new int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new System.Collections.IEnumerator GetEnumerator();
+
+        new object this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        new string DownloadFolder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        new int DownloadLimit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
+        new int ActiveDownloads
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 
         [DispId(100)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -296,6 +296,25 @@ namespace SiteKioskRuntimeLib
         [DispId(50)]
         public extern virtual void CheckInternetConnection([In][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] string abs_Server);
 
+        extern string INetwork3.FullyQualifiedDomainName
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        extern object INetwork3.InternetAddresses
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        extern object INetwork3.Downloads
+        {
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
         /// <summary>
         /// This is the explicit INetwork2 copy of CreateHTTPPost. Calls made through an INetwork2
         /// reference land here, not on the public method above.
@@ -305,7 +324,7 @@ namespace SiteKioskRuntimeLib
         extern object INetwork2.CreateHTTPPost();
         /// <summary>
         /// The explicit property getters exist only on the interfaces. A caller must cast to
-        /// INetwork2 to read them.
+        /// INetwork2 or INetwork3 to read them.
         /// </summary>
         extern string INetwork2.FullyQualifiedDomainName
         {
@@ -464,8 +483,36 @@ namespace SiteKioskRuntimeLib
 
         /// <summary>
         /// Count, the indexer, DownloadFolder, DownloadLimit and ActiveDownloads are reachable only
-        /// through an ISKDownloadList reference.
+        /// through an ISKDownloadList or ISKDownloadList2 reference.
         /// </summary>
+        extern int ISKDownloadList2.Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        extern object ISKDownloadList2.this[[In] int Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+        extern string ISKDownloadList2.DownloadFolder
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        extern int ISKDownloadList2.DownloadLimit
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+        extern int ISKDownloadList2.ActiveDownloads
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
+
         extern int ISKDownloadList.Count
         {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -111,6 +111,78 @@ namespace SiteKioskRuntimeLib
         [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object CreateBrowserWindowEx([In] uint adw_Style = uint.MaxValue, [In] uint adw_StyleEx = uint.MaxValue);
 
+        extern object ISiteKioskUI7.Workarea
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKioskUI7.CommonDialogs
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern object ISiteKioskUI7.PopupManager
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        extern bool ISiteKioskUI7.HideConfigWarnDlg
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern object ISiteKioskUI7.MainWindowArea
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern object ISiteKioskUI7.SplitWindowArea
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        extern bool ISiteKioskUI7.SplitWindowVisible
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
+
+        extern string ISiteKioskUI7.DockingSide
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
         // ISiteKioskUI
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
