@@ -38,28 +38,31 @@ namespace Interop.SiteKioskRuntimeLib.Tests
         {
             MethodInfo[] baseMethods = DeclaredMethods(baseInterface);
             MethodInfo[] derivedMethods = DeclaredMethods(derivedInterface);
-            var recorder = new SlotRecorder(derivedMethods.Length + baseMethods.Length, baseInterface, derivedInterface);
+            using (var recorder = new SlotRecorder(derivedMethods.Length + baseMethods.Length, baseInterface, derivedInterface))
+            {
+                int[] baseSlots = baseMethods.Select(method => SlotThrough(recorder, method)).ToArray();
+                int nextSlot = 7 + baseMethods.Length;
+                int[] expected = derivedMethods
+                    .Select(method => Array.FindIndex(baseMethods, baseMethod => baseMethod.Name == method.Name))
+                    .Select(index => index >= 0 ? baseSlots[index] : nextSlot++)
+                    .ToArray();
 
-            int[] baseSlots = baseMethods.Select(method => SlotThrough(recorder, method)).ToArray();
-            int nextSlot = 7 + baseMethods.Length;
-            int[] expected = derivedMethods
-                .Select(method => Array.FindIndex(baseMethods, baseMethod => baseMethod.Name == method.Name))
-                .Select(index => index >= 0 ? baseSlots[index] : nextSlot++)
-                .ToArray();
-
-            Assert.Equal(expected, derivedMethods.Select(method => SlotThrough(recorder, method)));
+                Assert.Equal(expected, derivedMethods.Select(method => SlotThrough(recorder, method)).ToArray());
+            }
         }
 
         [Fact]
         public void FactoryCoclassInterfaceIsAskedForByTheFactoryInterface()
         {
-            var recorder = new SlotRecorder(1, typeof(ISiteKioskFactory));
-            Guid iid = typeof(ISiteKiosk).GUID;
-            IntPtr created;
+            using (var recorder = new SlotRecorder(1, typeof(ISiteKioskFactory)))
+            {
+                Guid iid = typeof(ISiteKiosk).GUID;
+                IntPtr created;
 
-            var factory = (SiteKioskFactory)recorder.Object;
+                var factory = (SiteKioskFactory)recorder.Object;
 
-            Assert.Equal(7, recorder.SlotOf(() => factory.CreateSiteKiosk(ref iid, out created)));
+                Assert.Equal(7, recorder.SlotOf(() => factory.CreateSiteKiosk(ref iid, out created)));
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 
@@ -9,9 +8,10 @@ namespace Interop.SiteKioskRuntimeLib.Tests
     /// A native COM object for the layout tests: it answers QueryInterface for IUnknown and the
     /// interfaces it is given, all on one vtable, as a runtime object whose interfaces extend each
     /// other does. Every slot after IDispatch's notes its own number and fails the call, so a test
-    /// sees which native slot a call through an interface reaches.
+    /// sees which native slot a call through an interface reaches. Dispose releases the wrapper
+    /// while the slots still exist, so that no finalizer calls them later.
     /// </summary>
-    internal sealed class SlotRecorder
+    internal sealed class SlotRecorder : IDisposable
     {
         private const int S_OK = 0;
         private const int E_FAIL = unchecked((int)0x80004005);
@@ -29,10 +29,6 @@ namespace Interop.SiteKioskRuntimeLib.Tests
         private delegate int SlotMethod(IntPtr self);
 
         private static readonly Guid IID_IUnknown = new Guid("00000000-0000-0000-C000-000000000046");
-
-        // The runtime wrappers call Release from their finalizers, which may run after a test is
-        // done with its recorder, so the slots stay reachable for the whole run.
-        private static readonly List<Delegate[]> KeptAlive = new List<Delegate[]>();
 
         private readonly Guid[] interfaces;
         private readonly Delegate[] methods;
@@ -53,10 +49,6 @@ namespace Interop.SiteKioskRuntimeLib.Tests
             {
                 int slot = i;
                 methods[i] = new SlotMethod(self => { lastSlot = slot; return slot < FirstOwnSlot ? E_NOTIMPL : E_FAIL; });
-            }
-            lock (KeptAlive)
-            {
-                KeptAlive.Add(methods);
             }
             IntPtr vtable = Marshal.AllocHGlobal(IntPtr.Size * methods.Length);
             for (int i = 0; i < methods.Length; i++)
@@ -82,6 +74,11 @@ namespace Interop.SiteKioskRuntimeLib.Tests
             {
             }
             return lastSlot;
+        }
+
+        public void Dispose()
+        {
+            Marshal.FinalReleaseComObject(Object);
         }
 
         private int QueryInterface(IntPtr self, ref Guid iid, out IntPtr ppv)
