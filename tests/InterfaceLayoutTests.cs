@@ -15,10 +15,7 @@ namespace Interop.SiteKioskRuntimeLib.Tests
     {
         private static int SlotThrough(SlotRecorder recorder, MethodInfo method)
         {
-            object[] arguments = method.GetParameters()
-                .Select(parameter => parameter.ParameterType == typeof(string) ? "" : null)
-                .ToArray();
-            return recorder.SlotOf(() => method.Invoke(recorder.Object, arguments));
+            return recorder.SlotOf(() => method.Invoke(recorder.Object, new object[method.GetParameters().Length]));
         }
 
         private static MethodInfo[] DeclaredMethods(Type type)

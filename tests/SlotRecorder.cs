@@ -7,7 +7,7 @@ namespace Interop.SiteKioskRuntimeLib.Tests
     /// <summary>
     /// A native COM object for the layout tests: it answers QueryInterface for IUnknown and the
     /// interfaces it is given, all on one vtable, as a runtime object whose interfaces extend each
-    /// other does. Every slot after IDispatch's notes its own number and fails the call, so a test
+    /// other does. Every slot after IUnknown's notes its own number and fails the call, so a test
     /// sees which native slot a call through an interface reaches. Dispose releases the wrapper
     /// while the slots still exist, so that no finalizer calls them later.
     /// </summary>
@@ -15,7 +15,6 @@ namespace Interop.SiteKioskRuntimeLib.Tests
     {
         private const int S_OK = 0;
         private const int E_FAIL = unchecked((int)0x80004005);
-        private const int E_NOTIMPL = unchecked((int)0x80004001);
         private const int E_NOINTERFACE = unchecked((int)0x80004002);
         private const int FirstOwnSlot = 7;
 
@@ -48,7 +47,7 @@ namespace Interop.SiteKioskRuntimeLib.Tests
             for (int i = 3; i < methods.Length; i++)
             {
                 int slot = i;
-                methods[i] = new SlotMethod(self => { lastSlot = slot; return slot < FirstOwnSlot ? E_NOTIMPL : E_FAIL; });
+                methods[i] = new SlotMethod(self => { lastSlot = slot; return E_FAIL; });
             }
             IntPtr vtable = Marshal.AllocHGlobal(IntPtr.Size * methods.Length);
             for (int i = 0; i < methods.Length; i++)
