@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace SiteKioskRuntimeLib
 {
     [Guid("46480628-6B5A-44B8-B0F4-92E876981D49")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISiteKioskUI
     {

@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace SiteKioskRuntimeLib
 {
     /// <summary>
-    /// COM interface the runtime resolves by this GUID. TypeLibType 4160 combines the dual and
+    /// COM interface the runtime resolves by this GUID. Its TypeLibType combines the dual and
     /// dispatchable flags, so calls may bind by vtable order or by DispId, and both must stay as
     /// declared.
     /// </summary>
     [Guid("81D99B43-C371-4FCD-8370-3910E6B0ED2E")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISiteKioskUI2 : ISiteKioskUI
     {

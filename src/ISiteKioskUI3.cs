@@ -8,7 +8,7 @@ namespace SiteKioskRuntimeLib
     /// Extends ISiteKioskUI2. Under COM each derived interface repeats the inherited members in the
     /// same order, which is why they are redeclared below with "new".
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("D2AA495F-EB28-40C2-870D-F958D93CB988")]
     [ComImport]
     public interface ISiteKioskUI3 : ISiteKioskUI2

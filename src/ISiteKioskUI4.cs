@@ -8,7 +8,7 @@ namespace SiteKioskRuntimeLib
     /// Adds HideConfigWarnDlg to ISiteKioskUI3. The earlier members are repeated in the same slot
     /// order.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("0353E6A1-3DD4-478D-9E8C-23643317B826")]
     [ComImport]
     public interface ISiteKioskUI4 : ISiteKioskUI3

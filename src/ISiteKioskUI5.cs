@@ -8,7 +8,7 @@ namespace SiteKioskRuntimeLib
     /// Newest interface in the chain. The members inherited from ISiteKioskUI4 are restated first,
     /// and the additions follow them in vtable order.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C58DD0B1-B4E7-4F59-8D20-58268B370247")]
     [ComImport]
     public interface ISiteKioskUI5 : ISiteKioskUI4

@@ -1,6 +1,6 @@
 namespace SiteKioskRuntimeLib {
     [System.Runtime.InteropServices.GuidAttribute("5FB97E21-FF15-421D-8570-D71826AC8FFA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IStartpageConfig {
     }
@@ -11,7 +11,7 @@ namespace SiteKioskRuntimeLib {
     /// declared because late-bound callers resolve members by number.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("BB7DD607-C68B-427D-8712-6DC71F778347")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IStartpageConfig2 : IStartpageConfig {
         /// <summary>

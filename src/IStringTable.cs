@@ -3,7 +3,7 @@ namespace SiteKioskRuntimeLib {
     /// Localized string lookup exposed by the runtime. All strings cross as BSTRs.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("D9BAF341-2E68-4EFA-A3AE-03EA9D07DA68")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IStringTable {
         

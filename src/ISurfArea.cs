@@ -4,7 +4,7 @@ namespace SiteKioskRuntimeLib {
     /// parameters instead of return values, so callers must pass variables.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("BCEC9448-6047-42CA-B3E7-0B4720C1E1B1")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISurfArea {
         

@@ -5,7 +5,7 @@ namespace SiteKioskRuntimeLib {
     /// vtable layout that COM callers bind to.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("CBA73867-7A7A-4F9A-A8DA-1012AC00F127")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ISurfArea2 : ISurfArea {
         

@@ -8,7 +8,7 @@ namespace SiteKioskRuntimeLib {
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("EA98B66E-830C-4DA7-9C6A-768909187912")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface ITypeLibRegistration {
         

@@ -4,7 +4,7 @@ namespace SiteKioskRuntimeLib {
     /// with the runtime; derived interfaces repeat them unchanged.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("95F81895-74DD-407C-ACAB-BE76D2CA66C0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IURLs {
         

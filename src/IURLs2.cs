@@ -4,7 +4,7 @@ namespace SiteKioskRuntimeLib {
     /// keeps them first; new members follow at 10 and 50.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("476AFA68-71F3-4B1A-9C2B-F7D0EFEB5360")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IURLs2 : IURLs {
         

@@ -4,7 +4,7 @@ namespace SiteKioskRuntimeLib {
     /// its vtable keeps the base layout before the two new email properties.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("AA6BA0BE-DD78-4D83-A1FF-28037201AA28")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IURLs3 : IURLs2 {
         

@@ -4,7 +4,7 @@ namespace SiteKioskRuntimeLib {
     /// next method DispID, 51.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("EB5EC7BA-7ADA-4442-9D39-F1D46A455320")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IURLs4 : IURLs3 {
         

@@ -5,11 +5,11 @@ namespace SiteKioskRuntimeLib {
 
 
     /// <summary>
-    /// Enumerable collection of windows. Flag 4288 differs from the 4160 used elsewhere because
-    /// this type also supports enumeration.
+    /// Enumerable collection of windows. Its TypeLibType adds FNonExtensible to the FDual |
+    /// FDispatchable used elsewhere.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("E991CF42-2801-4642-96B0-5E83BEF67008")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IWindowCollection : System.Collections.IEnumerable {
         

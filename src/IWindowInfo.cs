@@ -3,7 +3,7 @@ namespace SiteKioskRuntimeLib {
     /// Per-window information object.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A049E008-D9D4-46EB-B901-79D0A6D6EC53")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IWindowInfo {
         

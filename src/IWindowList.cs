@@ -4,7 +4,7 @@ namespace SiteKioskRuntimeLib {
     /// an existing window.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("38D66445-4DE4-472D-841A-F68EE99548D5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IWindowList {
         

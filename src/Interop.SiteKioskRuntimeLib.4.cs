@@ -478,7 +478,7 @@ namespace SiteKioskRuntimeLib
 	{
 	}
 
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	[Guid("18A56CED-D024-4C0D-94C1-F8E48E005CFD")]
 	public interface IAdminFunctions
@@ -526,7 +526,7 @@ namespace SiteKioskRuntimeLib
 
 	[ComImport]
 	[Guid("B19EE3A3-7F0F-4520-93FD-9BB38D27E9F4")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IAuthenticationFunctions
 	{
 		[DispId(1)]
@@ -560,7 +560,7 @@ namespace SiteKioskRuntimeLib
 
 	[ComImport]
 	[Guid("D9BE3D19-A3C6-494C-8E61-3AE2F24842C1")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IBounceSlide
 	{
 		[DispId(1610743819)]
@@ -572,7 +572,7 @@ namespace SiteKioskRuntimeLib
 		void Stop();
 	}
 
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("RecorderGUID")]
 	[ComImport]
 	[Guid("99B6E25D-47D2-4C14-AF64-4F8674F86B03")]
@@ -655,7 +655,7 @@ namespace SiteKioskRuntimeLib
 
 	[ComImport]
 	[Guid("9EA8CC34-1E00-424F-8582-E44CDFA19257")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IDialup
 	{
 		[DispId(1)]
@@ -666,7 +666,7 @@ namespace SiteKioskRuntimeLib
 
 	[ComImport]
 	[Guid("5597D374-0481-4475-AB61-922BA94DCA08")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IEffects
 	{
 		[DispId(1)]
@@ -682,7 +682,7 @@ namespace SiteKioskRuntimeLib
 
 	[ComImport]
 	[Guid("9218EE1B-25AE-48F1-A41C-F759BB557A82")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IEmail
 	{
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -692,7 +692,7 @@ namespace SiteKioskRuntimeLib
 
 	[ComImport]
 	[Guid("6FEA99FB-0BF9-420F-8308-BEC9AFCAD70D")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IEmail2 : IEmail
 	{
 		[DispId(50)]

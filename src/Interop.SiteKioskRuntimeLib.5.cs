@@ -2,19 +2,19 @@ namespace SiteKioskRuntimeLib {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("04579D13-76DA-4DCB-A79A-A10C3045352E")]
     [ComImport]
     public interface IEmailConfig {
     }
 
     /// <summary>
-    /// TypeLibType 4160 is FDispatchable | FDual, so the runtime can call these members through the
+    /// TypeLibType FDispatchable | FDual means the runtime can call these members through the
     /// vtable or through IDispatch. Member order in this interface must match the runtime's vtable
     /// slots, because ComImport calls bind by slot position. Adding, removing or reordering members
     /// shifts every later call onto the wrong native function.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("03AA19F8-613E-4704-B475-ACC5BD5456C2")]
     [ComImport]
     public interface IEmailConfig2 : IEmailConfig {
@@ -174,7 +174,7 @@ namespace SiteKioskRuntimeLib {
     /// These methods put together one job. SetSender, the recipient calls and the attachment calls
     /// come before Send, which has the higher DispId of 50.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("42D297F7-89D9-4038-9E9C-4138A7632070")]
     [ComImport]
     public interface IEmailJob {
@@ -218,10 +218,10 @@ namespace SiteKioskRuntimeLib {
     }
 
     /// <summary>
-    /// TypeLibType 4288 adds FNonExtensible to FDispatchable | FDual. IDispatch callers cannot add
+    /// TypeLibType adds FNonExtensible to FDispatchable | FDual. IDispatch callers cannot add
     /// members to this object at run time.
     /// </summary>
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("93B4EC26-D3DF-46F0-BDD3-F9774F09FB4C")]
     [ComImport]
     public interface IExternalAppCollection : System.Collections.IEnumerable {
@@ -274,7 +274,7 @@ namespace SiteKioskRuntimeLib {
     /// interface does not lay out its base interface's slots for you. Dropping these redeclarations
     /// would move RunSync and CloseStartedApplications onto the wrong slots.
     /// </summary>
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("451C86DB-6D09-422F-B487-869665DD7AE9")]
     [ComImport]
     public interface IExternalAppCollection2 : IExternalAppCollection {
@@ -328,7 +328,7 @@ namespace SiteKioskRuntimeLib {
     /// This repeats the whole IExternalAppCollection2 layout before adding members of its own. Keep
     /// the copy in step with IExternalAppCollection2 if that interface ever changes.
     /// </summary>
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("4E3EED48-F66B-43F0-BC14-AAEDB85934DD")]
     [ComImport]
     public interface IExternalAppCollection3 : IExternalAppCollection2 {
@@ -392,7 +392,7 @@ namespace SiteKioskRuntimeLib {
         void RunSecurityManager();
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("5EF78AFC-A3B8-4BEE-B352-F185476EEF8C")]
     [ComImport]
     public interface IExternalAppInfo {
@@ -414,7 +414,7 @@ namespace SiteKioskRuntimeLib {
     /// All base members are repeated with "new" in slot order before Path, Running and RunSync, for
     /// the same vtable reason as the collection interfaces.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DF3F776B-F842-4D00-8CB2-0EC0B24C8FB0")]
     [ComImport]
     public interface IExternalAppInfo2 : IExternalAppInfo {
@@ -455,7 +455,7 @@ namespace SiteKioskRuntimeLib {
     /// This interface extends IExternalAppInfo2's layout. Its first five members must stay
     /// identical to that interface and in the same order.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50A89740-216C-40F7-B0A5-A6CEA8E39963")]
     [ComImport]
     public interface IExternalAppInfo3 : IExternalAppInfo2 {
@@ -515,7 +515,7 @@ namespace SiteKioskRuntimeLib {
     /// The first eight members repeat IExternalAppInfo3 in slot order. Title and ScreenshotPath
     /// occupy the two new slots after them.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("4EFC73AF-18DC-456A-ACCE-CD3C6D9BC525")]
     [ComImport]
     public interface IExternalAppInfo4 : IExternalAppInfo3 {
@@ -587,7 +587,7 @@ namespace SiteKioskRuntimeLib {
     /// Every property here is read-only. The interface exposes the favorites settings and has no
     /// way to edit them.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("CF16DD56-4354-40E3-82D7-CF8C876A1BDC")]
     [ComImport]
     public interface IFavorites {
@@ -622,7 +622,7 @@ namespace SiteKioskRuntimeLib {
         }
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("92B4A4B4-DF3B-498A-8694-795A98A5F813")]
     [ComImport]
     public interface IHtmlViewExternal {
@@ -631,7 +631,7 @@ namespace SiteKioskRuntimeLib {
         void InitScriptInterface();
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DF7606EA-4101-4952-9D3C-4603414EEFFF")]
     [ComImport]
     public interface ILocaleManager3 {

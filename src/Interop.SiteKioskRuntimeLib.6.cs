@@ -7,7 +7,7 @@ namespace SiteKioskRuntimeLib
     
     [ComImport()]
     [Guid("3A243DCF-0959-4D6E-B2C9-FFFC0544B16F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMultimedia
     {
     }
@@ -23,7 +23,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("C8B18008-16BA-4459-BFD9-17C1CC69C020")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMultimedia2 : SiteKioskRuntimeLib.IMultimedia
     {
         /// <summary>
@@ -62,7 +62,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("E3951076-0FB4-4526-B154-DEAC34BD2ABE")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMultimedia3 : SiteKioskRuntimeLib.IMultimedia2
     {
         /// <summary>
@@ -105,7 +105,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("8EA81B08-FC41-4A28-98FD-0DB71FABD2E7")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMultimediaDevInfo
     {
         /// <summary>
@@ -174,7 +174,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("C50535AD-C6D7-406A-B404-C071766AF0FA")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INetwork
     {
         /// <summary>
@@ -202,7 +202,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("79833EFB-1B94-4249-8566-B1F360EB7A0C")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INetwork2 : SiteKioskRuntimeLib.INetwork
     {
         /// <summary>
@@ -258,7 +258,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("72799243-96A1-4961-BEDB-B04D5A895F63")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INetwork3 : SiteKioskRuntimeLib.INetwork2
     {
         /// <summary>
@@ -316,7 +316,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("3957F7E6-40DD-4B6A-BD7F-BD8636E59E8F")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INotifyIconInfo
     {
         [DispId(1)]
@@ -429,7 +429,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("2E67B297-21E8-418E-AC9F-131CA4CE5D1C")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INotifyIconInfoList : System.Collections.IEnumerable
     {
         [DispId(1)]
@@ -497,7 +497,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("2E7441F1-7592-4BF3-B21C-DD6542A65AFB")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface INotifyIconInfoList2 : SiteKioskRuntimeLib.INotifyIconInfoList
     {
         /// <summary>
@@ -561,7 +561,7 @@ namespace SiteKioskRuntimeLib
     
     [ComImport()]
     [Guid("24365894-D1E1-448C-A276-62CAB59505DF")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IOnScreenKeyboard
     {
     }
@@ -580,7 +580,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("6CA27EC7-C896-468E-8F83-4424D6E91F35")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IOnScreenKeyboard2 : SiteKioskRuntimeLib.IOnScreenKeyboard
     {
         [DispId(11)]
@@ -604,7 +604,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("ACF05E2A-27CA-4C5A-8183-C515B5984516")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IOnScreenKeyboard3 : SiteKioskRuntimeLib.IOnScreenKeyboard2
     {
         /// <summary>
@@ -632,7 +632,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("D90CD981-782F-4FC2-B6CF-7933ECD71CD3")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IOnScreenKeyboard4 : SiteKioskRuntimeLib.IOnScreenKeyboard3
     {
         [DispId(11)]
@@ -664,7 +664,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("EE0D3C34-00E9-4C5C-BA85-67EE8806C7EC")]
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPluginCollection : System.Collections.IEnumerable
     {
         [DispId(1)]
@@ -715,7 +715,7 @@ namespace SiteKioskRuntimeLib
     /// </remarks>
     [ComImport()]
     [Guid("A3B1BF08-F73B-4FC4-B78E-777EFEEF2E5B")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPopupManager
     {
         /// <summary>
@@ -741,7 +741,7 @@ namespace SiteKioskRuntimeLib
     
     [ComImport()]
     [Guid("59097DB7-B333-4A35-830F-220EE7ECE61D")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IScheduler
     {
         [DispId(1)]

@@ -6,12 +6,12 @@ using System.Collections;
 namespace SiteKioskRuntimeLib
 {
     /// <summary>
-    /// TypeLibType 0x1040 combines the Dual (0x40) and Dispatchable (0x1000) flags, so calls can go
+    /// TypeLibType combines the Dual and Dispatchable flags, so calls can go
     /// through either the vtable or IDispatch with the DispIds below. The Guid must match the
     /// registered interface identifier, or the cast from the runtime object fails with
     /// InvalidCastException.
     /// </summary>
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("6E5B0860-614B-4B14-8C72-F3CCEB2783F3")]
     [ComImport]
     public interface IWindowList2 : IWindowList
@@ -64,7 +64,7 @@ namespace SiteKioskRuntimeLib
     /// positions.
     /// </summary>
     [Guid("00E8CABF-AD49-4EC5-8185-64F445F44464")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IWindowList3 : IWindowList2
     {
@@ -117,7 +117,7 @@ namespace SiteKioskRuntimeLib
     /// This adds ExcludeFromWindowManagement on top of IWindowList3. The same rule of copying the
     /// base first and appending after it applies.
     /// </summary>
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C44837D9-E23B-4EBE-96DB-F0FC706A8A70")]
     [ComImport]
     public interface IWindowList4 : IWindowList3

@@ -12,7 +12,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("A3687039-5DB2-4A95-AD64-E23293103B23")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISiteKioskEvents
     {
         /// <summary>
@@ -53,7 +53,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("2DEFECF5-FC18-4C89-B52B-9AF98553DE62")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISiteKioskEvents2
     {
         [DispId(10006)]
@@ -71,7 +71,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("9950E0A1-3DBF-4DDE-966D-689774780D2E")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISiteKioskUIEvents
     {
         /// <summary>
@@ -162,7 +162,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("B0532FC1-F653-464C-A3F7-886288F39917")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISiteKioskWebBrowserEvents
     {
         [DispId(10000)]
@@ -241,7 +241,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("2916AFC2-56CD-4597-B4A4-A563CAB13233")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISiteKioskWindowEvents
     {
         [DispId(10000)]
@@ -253,7 +253,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("9D65B671-10F5-4B49-BAA4-BC67FBD0638D")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISiteSkinEvents
     {
         [DispId(10000)]
@@ -271,7 +271,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("2BC603BB-2156-4387-9AA4-12F66D618FE1")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISmoothSlideEvents
     {
         [DispId(10000)]
@@ -299,7 +299,7 @@ namespace SiteKioskRuntimeLib
     [ComImport()]
     [Guid("A59E23AC-D4F1-48A6-A5F4-FA986ED26DD6")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IWindowListEvents
     {
         /// <summary>

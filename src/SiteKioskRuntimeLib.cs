@@ -12,10 +12,10 @@ namespace SiteKioskRuntimeLib
     /// <summary>
     /// Each event interface is dispatch-only, so the runtime calls members by DispId, not by vtable
     /// slot. Renaming or reordering members is harmless, but every DispId must stay exactly as
-    /// declared or the event will not reach its handler. TypeLibType 0x1010 marks the interface as
+    /// declared or the event will not reach its handler. TypeLibType FHidden | FDispatchable marks the interface as
     /// hidden and dispatchable in the type library.
     /// </summary>
-    [ComImport, Guid("176A7DB3-CDCF-4C8D-A109-D3296E4CA08F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("176A7DB3-CDCF-4C8D-A109-D3296E4CA08F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IMultimediaEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2329)]
@@ -35,7 +35,7 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2331)]
         void OnMicMuteChanged([In] bool Muted);
     }
-    [ComImport, Guid("B1A0EA2A-03EF-4A74-94D7-B28B988DE994"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("B1A0EA2A-03EF-4A74-94D7-B28B988DE994"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IEmailJobEvents
     {
         /// <summary>
@@ -54,7 +54,7 @@ namespace SiteKioskRuntimeLib
         [DispId(0x2712), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnSendComplete([MarshalAs(UnmanagedType.Error), In] int ah_Res, [In, MarshalAs(UnmanagedType.BStr)] string abs_Msg);
     }
-    [ComImport, Guid("E50D3548-20B2-4D4F-B214-9355AA3B2DD5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("E50D3548-20B2-4D4F-B214-9355AA3B2DD5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ILogfile2Events
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace SiteKioskRuntimeLib
         [DispId(0x2710), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnMessage([In] int al_SequenceNo, [In] DateTime ad_LocalTime, [In] short aw_UtcOffset, [In] short aw_Type, [In] short aw_Level, [In, MarshalAs(UnmanagedType.BStr)] string abs_Facility, [In, MarshalAs(UnmanagedType.BStr)] string abs_Text, [In, Optional, MarshalAs(UnmanagedType.Struct), DefaultParameterValue((string) "")] ref object ak_Parameters_);
     }
-    [ComImport, Guid("2D8E657B-5511-4082-8528-4EDE8BCB8D5D"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("2D8E657B-5511-4082-8528-4EDE8BCB8D5D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IHTTPPostEvents
     {
         /// <summary>
@@ -76,7 +76,7 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2710)]
         void OnPostComplete([In] int Success, [In, MarshalAs(UnmanagedType.BStr)] string ReturnValue);
     }
-    [ComImport, Guid("E241FB2D-8B39-4722-9D61-230E7C9F0116"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("E241FB2D-8B39-4722-9D61-230E7C9F0116"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ILocaleManagerEvents
     {
         [DispId(0x2710), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -86,25 +86,25 @@ namespace SiteKioskRuntimeLib
     /// Each numbered LocaleManager events interface continues the DispId sequence of the previous
     /// one (0x2710, 0x2711, 0x2712), so a sink covering all three has no overlapping ids.
     /// </summary>
-    [ComImport, Guid("B2D01C59-F915-4803-B00C-552919F0393C"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("B2D01C59-F915-4803-B00C-552919F0393C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ILocaleManagerEvents2
     {
         [DispId(0x2711), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnKeyboardLayoutChange([In] int ah_KeyboardLayoutHandle);
     }
-    [ComImport, Guid("BCFE2F6B-8CE6-416B-9DF9-AAD665F79097"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("BCFE2F6B-8CE6-416B-9DF9-AAD665F79097"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _ILocaleManagerEvents3
     {
         [DispId(0x2712), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnHotKeyPressed([In, MarshalAs(UnmanagedType.BStr)] string abs_Name);
     }
-    [ComImport, Guid("A44EF49C-931D-46E2-8ED2-5DCF4297EAEF"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("A44EF49C-931D-46E2-8ED2-5DCF4297EAEF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IRemovableStorageEvents
     {
         [DispId(0x2710), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnRemovableStorageChanged([In] int al_Drive, [In] ref bool avb_Removed);
     }
-    [ComImport, Guid("54E71EE7-BB57-48C8-973E-64D538281EB5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("54E71EE7-BB57-48C8-973E-64D538281EB5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IOnScreenKeyboardEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2710)]
@@ -116,7 +116,7 @@ namespace SiteKioskRuntimeLib
         [DispId(0x2713), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnNewLayout();
     }
-    [ComImport, Guid("9F396001-1234-4E66-9B56-CCB4E4145FA6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("9F396001-1234-4E66-9B56-CCB4E4145FA6"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IPopupManagerEvents
     {
         /// <summary>
@@ -129,7 +129,7 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2711)]
         void OnPopupBlocked([In, MarshalAs(UnmanagedType.Interface)] ISiteKioskWebBrowser ak_WebBrowser_, [In] uint adw_Flags, [In, MarshalAs(UnmanagedType.BStr)] string abs_UrlContext, [In, MarshalAs(UnmanagedType.BStr)] string abs_Url);
     }
-    [ComImport, Guid("C51445E0-AF7A-4EBC-B514-001B895BB288"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("C51445E0-AF7A-4EBC-B514-001B895BB288"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISKDownloadListEvents
     {
         /// <summary>
@@ -143,7 +143,7 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2712)]
         void OnDownloadSuppressed([In, MarshalAs(UnmanagedType.BStr)] string abs_Url);
     }
-    [ComImport, Guid("EA49C055-7701-4851-B06C-54A84F3D4EAE"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("EA49C055-7701-4851-B06C-54A84F3D4EAE"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _ISKGeoLocationEvents
     {
         /// <summary>
@@ -155,7 +155,7 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2711)]
         void OnStatusChanged([In] int Val);
     }
-    [ComImport, Guid("FE35E32E-EC4E-43BA-BA2C-43CA912FC161"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("FE35E32E-EC4E-43BA-BA2C-43CA912FC161"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IPrinterManagerEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2710)]
@@ -184,7 +184,7 @@ namespace SiteKioskRuntimeLib
         [DispId(0x2726), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void OnDeletedJob([In, MarshalAs(UnmanagedType.IDispatch)] object ak_pPrinter, [In, MarshalAs(UnmanagedType.IDispatch)] object ak_pJob);
     }
-    [ComImport, Guid("4CCF6D3F-BB45-4EF1-92A7-958CEDFB0BB3"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("4CCF6D3F-BB45-4EF1-92A7-958CEDFB0BB3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _INetworkEvents
     {
         /// <summary>
@@ -194,7 +194,7 @@ namespace SiteKioskRuntimeLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2710)]
         void CheckInternetConnectionComplete([In] int ab_Connected, [In] int al_ErrorCode);
     }
-    [ComImport, Guid("4D53F868-4107-4BE5-8429-372DDF3A4AAF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("4D53F868-4107-4BE5-8429-372DDF3A4AAF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IScreenSaverEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2710)]
@@ -206,13 +206,13 @@ namespace SiteKioskRuntimeLib
     /// This interface continues at 0x2712 after _IScreenSaverEvents' 0x2710 and 0x2711, keeping the
     /// ids distinct for a combined sink.
     /// </summary>
-    [ComImport, Guid("193DF5F6-5F23-4B7E-A361-7D3AF334F280"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("193DF5F6-5F23-4B7E-A361-7D3AF334F280"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IScreenSaverEvents2
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2712)]
         void OnScreenSaverActivator([In] bool avb_Activate, [In, MarshalAs(UnmanagedType.BStr)] string abs_Clsid);
     }
-    [ComImport, Guid("835CE8DF-4EFE-4142-A206-00DA9BCE53D5"), TypeLibType((short) 0x1010), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("835CE8DF-4EFE-4142-A206-00DA9BCE53D5"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _INotifyIconInfoListEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2710)]
@@ -228,7 +228,7 @@ namespace SiteKioskRuntimeLib
     /// OnHideTrayBrowser uses 0x2714, following 0x2710 through 0x2713 in
     /// _INotifyIconInfoListEvents.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010), Guid("1961C215-4E16-494E-AC0E-3AC114503E66")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("1961C215-4E16-494E-AC0E-3AC114503E66")]
     public interface _INotifyIconInfoListEvents2
     {
         [DispId(0x2714), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -238,7 +238,7 @@ namespace SiteKioskRuntimeLib
     /// Per-download events carry no arguments, so a handler needs its own reference to the download
     /// it subscribed to in order to read progress or status.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1010), Guid("1548F836-C328-4AD4-9AB1-DAACB559BBDC")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), Guid("1548F836-C328-4AD4-9AB1-DAACB559BBDC")]
     public interface _ISKDownloadEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2710)]
