@@ -381,60 +381,60 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Wird beim OnVolumeChanged-Ereignis aufgerufen.
         ///</summary>
-        public void OnVolumeChanged(float iVolumeLevel) {
+        public void OnVolumeChanged(float NormVolume) {
             // A helper receives every event of the interface but carries only the one handler its
             // add method set. Events for the other handlers find a null field and are ignored
             // here.
             if ((this.m_OnVolumeChangedDelegate != null)) {
-                this.m_OnVolumeChangedDelegate(iVolumeLevel);
+                this.m_OnVolumeChangedDelegate(NormVolume);
             }
         }
         
         /// <summary>
         /// Wird beim OnMuteChanged-Ereignis aufgerufen.
         ///</summary>
-        public void OnMuteChanged(bool iMuteOn) {
+        public void OnMuteChanged(bool Muted) {
             // Ignored unless this helper was created by the OnMuteChanged add method.
             if ((this.m_OnMuteChangedDelegate != null)) {
-                this.m_OnMuteChangedDelegate(iMuteOn);
+                this.m_OnMuteChangedDelegate(Muted);
             }
         }
         
         /// <summary>
         /// Wird beim OnRecVolumeChanged-Ereignis aufgerufen.
         ///</summary>
-        public void OnRecVolumeChanged(float iVolumeLevel) {
+        public void OnRecVolumeChanged(float NormVolume) {
             if ((this.m_OnRecVolumeChangedDelegate != null)) {
-                this.m_OnRecVolumeChangedDelegate(iVolumeLevel);
+                this.m_OnRecVolumeChangedDelegate(NormVolume);
             }
         }
         
         /// <summary>
         /// Wird beim OnRecMuteChanged-Ereignis aufgerufen.
         ///</summary>
-        public void OnRecMuteChanged(bool iMuteOn) {
+        public void OnRecMuteChanged(bool Muted) {
             if ((this.m_OnRecMuteChangedDelegate != null)) {
-                this.m_OnRecMuteChangedDelegate(iMuteOn);
+                this.m_OnRecMuteChangedDelegate(Muted);
             }
         }
         
         /// <summary>
         /// Wird beim OnMicVolumeChanged-Ereignis aufgerufen.
         ///</summary>
-        public void OnMicVolumeChanged(float iVolumeLevel) {
+        public void OnMicVolumeChanged(float NormVolume) {
             // Only a helper added for the microphone volume event forwards it; the value is passed
             // on unchanged.
             if ((this.m_OnMicVolumeChangedDelegate != null)) {
-                this.m_OnMicVolumeChangedDelegate(iVolumeLevel);
+                this.m_OnMicVolumeChangedDelegate(NormVolume);
             }
         }
         
         /// <summary>
         /// Wird beim OnMicMuteChanged-Ereignis aufgerufen.
         ///</summary>
-        public void OnMicMuteChanged(bool iMuteOn) {
+        public void OnMicMuteChanged(bool Muted) {
             if ((this.m_OnMicMuteChangedDelegate != null)) {
-                this.m_OnMicMuteChangedDelegate(iMuteOn);
+                this.m_OnMicMuteChangedDelegate(Muted);
             }
         }
         
@@ -930,10 +930,10 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Wird beim OnVisibilityChange-Ereignis aufgerufen.
         ///</summary>
-        public void OnVisibilityChange(sbyte iState) {
+        public void OnVisibilityChange(sbyte ab_Visible) {
             // The state value is handed to the handler as received, with no range check.
             if ((this.m_OnVisibilityChangeDelegate != null)) {
-                this.m_OnVisibilityChangeDelegate(iState);
+                this.m_OnVisibilityChangeDelegate(ab_Visible);
             }
         }
         

@@ -25,11 +25,11 @@ namespace SiteKioskRuntimeLib
         /// <summary>
         /// The component calls this. With no delegate attached, the notification is ignored.
         /// </summary>
-        public void OnKeyboardLayoutChange(int LCID)
+        public void OnKeyboardLayoutChange(int ah_KeyboardLayoutHandle)
         {
             if ((this.m_OnKeyboardLayoutChangeDelegate != null))
             {
-                this.m_OnKeyboardLayoutChangeDelegate(LCID);
+                this.m_OnKeyboardLayoutChangeDelegate(ah_KeyboardLayoutHandle);
                 return;
             }
         }
@@ -614,11 +614,11 @@ namespace SiteKioskRuntimeLib
         /// </summary>
         public int m_dwCookie;
         
-        public void CheckInternetConnectionComplete(int bErrorsOccured, int nErrorCode)
+        public void CheckInternetConnectionComplete(int ab_Connected, int al_ErrorCode)
         {
             if ((this.m_CheckInternetConnectionCompleteDelegate != null))
             {
-                this.m_CheckInternetConnectionCompleteDelegate(bErrorsOccured, nErrorCode);
+                this.m_CheckInternetConnectionCompleteDelegate(ab_Connected, al_ErrorCode);
                 return;
             }
         }
@@ -1047,13 +1047,13 @@ namespace SiteKioskRuntimeLib
         public int m_dwCookie;
 
         /// <summary>
-        /// pvarArgs goes to the delegate by ref, so whatever the handler assigns is what this
+        /// ak_Parameters_ goes to the delegate by ref, so whatever the handler assigns is what this
         /// method hands back.
         /// </summary>
-        public void OnMessage(int lProcessId, System.DateTime pdatetime, short shCategory, short shLevel, short nNumArgs, string bstrText, string bstrCategoryText, ref object pvarArgs) {
+        public void OnMessage(int al_SequenceNo, System.DateTime ad_LocalTime, short aw_UtcOffset, short aw_Type, short aw_Level, string abs_Facility, string abs_Text, ref object ak_Parameters_) {
             if ((this.m_OnMessageDelegate != null))
             {
-                this.m_OnMessageDelegate(lProcessId, pdatetime, shCategory, shLevel, nNumArgs, bstrText, bstrCategoryText, ref pvarArgs);
+                this.m_OnMessageDelegate(al_SequenceNo, ad_LocalTime, aw_UtcOffset, aw_Type, aw_Level, abs_Facility, abs_Text, ref ak_Parameters_);
                 return;
             }
         }

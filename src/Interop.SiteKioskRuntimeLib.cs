@@ -1238,14 +1238,14 @@ namespace SiteKioskRuntimeLib
         public int m_dwCookie;
 
         /// <summary>
-        /// A null BSTR from COM arrives as a null string. deviceId, type and data are all handed on
-        /// unchecked.
+        /// A null BSTR from COM arrives as a null string. deviceId, keyCode and character are all
+        /// handed on unchecked.
         /// </summary>
-        public void OnEmulatedDeviceData(uint deviceId, uint type, string data)
+        public void OnEmulatedDeviceData(uint deviceId, uint keyCode, string character)
         {
             if ((m_OnEmulatedDeviceDataDelegate != null))
             {
-                m_OnEmulatedDeviceDataDelegate(deviceId, type, data);
+                m_OnEmulatedDeviceDataDelegate(deviceId, keyCode, character);
                 return;
             }
         }

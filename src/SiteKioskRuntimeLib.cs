@@ -12,8 +12,8 @@ namespace SiteKioskRuntimeLib
     /// <summary>
     /// Each event interface is dispatch-only, so the runtime calls members by DispId, not by vtable
     /// slot. Renaming or reordering members is harmless, but every DispId must stay exactly as
-    /// declared or the event will not reach its handler. TypeLibType FHidden | FDispatchable marks the interface as
-    /// hidden and dispatchable in the type library.
+    /// declared or the event will not reach its handler. TypeLibType FHidden | FDispatchable marks
+    /// the interface as hidden and dispatchable in the type library.
     /// </summary>
     [ComImport, Guid("176A7DB3-CDCF-4C8D-A109-D3296E4CA08F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _IMultimediaEvents

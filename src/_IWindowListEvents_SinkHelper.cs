@@ -47,11 +47,11 @@ namespace SiteKioskRuntimeLib{
 			}
 		} // OnRemove
 		
-		public void OnRefresh(WindowInfo window, sbyte flags)
+		public void OnRefresh(WindowInfo window, sbyte flashWindow)
 		{
 			if ( !((this.m_OnRefreshDelegate == null)) )
 			{
-				this.m_OnRefreshDelegate(window, flags);
+				this.m_OnRefreshDelegate(window, flashWindow);
 			}
 		} // OnRefresh
 		
