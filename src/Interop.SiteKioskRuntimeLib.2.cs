@@ -51,7 +51,7 @@ namespace SiteKioskRuntimeLib {
             // interface. If the source does not expose it, the failure surfaces as an exception
             // and m_ConnectionPoint stays null, so the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A new, empty list is made each time Init runs, to match the newly found connection
             // point.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -500,7 +500,7 @@ namespace SiteKioskRuntimeLib {
             // A failure here leaves m_ConnectionPoint null and the list untouched, so a later add
             // retries the lookup.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -164,8 +164,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_ILocaleManagerEvents2_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_OnKeyboardLayoutChangeDelegate != null) 
-                                        && eventSink.m_OnKeyboardLayoutChangeDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_OnKeyboardLayoutChangeDelegate.Equals(value))))
                             {
                                 // The loop stops right after a removal, so the index shift caused
                                 // by RemoveAt never meets the stale cnt.
@@ -376,8 +375,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_ISKDownloadEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_OnProgressDelegate != null) 
-                                        && eventSink.m_OnProgressDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_OnProgressDelegate.Equals(value))))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -466,8 +464,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_ISKDownloadEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_OnStatusChangedDelegate != null) 
-                                        && eventSink.m_OnStatusChangedDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_OnStatusChangedDelegate.Equals(value))))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -552,8 +549,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_ISKDownloadEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_OnViewerOpenedDelegate != null) 
-                                        && eventSink.m_OnViewerOpenedDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_OnViewerOpenedDelegate.Equals(value))))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -724,8 +720,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_INetworkEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_CheckInternetConnectionCompleteDelegate != null) 
-                                        && eventSink.m_CheckInternetConnectionCompleteDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_CheckInternetConnectionCompleteDelegate.Equals(value))))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -905,8 +900,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_ISKGeoLocationEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_OnLocationChangedDelegate != null) 
-                                        && eventSink.m_OnLocationChangedDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_OnLocationChangedDelegate.Equals(value))))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -990,8 +984,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_ISKGeoLocationEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_OnStatusChangedDelegate != null) 
-                                        && eventSink.m_OnStatusChangedDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_OnStatusChangedDelegate.Equals(value))))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
@@ -1159,8 +1152,7 @@ namespace SiteKioskRuntimeLib
                         {
                             eventSink = ((_ILogfile2Events_SinkHelper)(m_aEventSinkHelpers[i]));
                             if ((((eventSink.m_OnMessageDelegate != null) 
-                                        && eventSink.m_OnMessageDelegate.Equals(value)) 
-                                        == true))
+                                        && eventSink.m_OnMessageDelegate.Equals(value))))
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);

@@ -135,26 +135,26 @@ namespace SiteKioskRuntimeLib
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tmpGuid = new System.Guid(new byte[] {
-                        (byte)57,
-                        (byte)112,
-                        (byte)104,
-                        (byte)163,
-                        (byte)178,
-                        (byte)93,
-                        (byte)149,
-                        (byte)74,
-                        (byte)173,
-                        (byte)100,
-                        (byte)226,
-                        (byte)50,
-                        (byte)147,
-                        (byte)16,
-                        (byte)59,
-                        (byte)35});
+                        57,
+                        112,
+                        104,
+                        163,
+                        178,
+                        93,
+                        149,
+                        74,
+                        173,
+                        100,
+                        226,
+                        50,
+                        147,
+                        16,
+                        59,
+                        35});
             // FindConnectionPoint throws if the container has no connection point for this IID.
             // m_ConnectionPoint then stays null and the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -232,7 +232,7 @@ namespace SiteKioskRuntimeLib
                         // body therefore does not match. Only the first match is removed, so a
                         // handler added twice needs two removes.
                         if ((((_ISiteKioskEvents_sinkObject.m_OnAddPluginDelegate != null)
-                                    && _ISiteKioskEvents_sinkObject.m_OnAddPluginDelegate.Equals(value)) == true))
+                                    && _ISiteKioskEvents_sinkObject.m_OnAddPluginDelegate.Equals(value))))
                         {
                             // eventSinksCount was read before this removal and is now one too
                             // high. That is harmless only because both paths below leave the loop
@@ -324,7 +324,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _ISiteKioskEvents_sinkObject = ((_ISiteKioskEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_ISiteKioskEvents_sinkObject.m_OnRemovePluginDelegate != null)
-                                    && _ISiteKioskEvents_sinkObject.m_OnRemovePluginDelegate.Equals(value)) == true))
+                                    && _ISiteKioskEvents_sinkObject.m_OnRemovePluginDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_ISiteKioskEvents_sinkObject.m_dwCookie);
@@ -403,7 +403,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _ISiteKioskEvents_sinkObject = ((_ISiteKioskEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_ISiteKioskEvents_sinkObject.m_OnResetDelegate != null)
-                                    && _ISiteKioskEvents_sinkObject.m_OnResetDelegate.Equals(value)) == true))
+                                    && _ISiteKioskEvents_sinkObject.m_OnResetDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_ISiteKioskEvents_sinkObject.m_dwCookie);
@@ -483,7 +483,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _ISiteKioskEvents_sinkObject = ((_ISiteKioskEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_ISiteKioskEvents_sinkObject.m_OnQuitDelegate != null)
-                                    && _ISiteKioskEvents_sinkObject.m_OnQuitDelegate.Equals(value)) == true))
+                                    && _ISiteKioskEvents_sinkObject.m_OnQuitDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_ISiteKioskEvents_sinkObject.m_dwCookie);
@@ -562,7 +562,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _ISiteKioskEvents_sinkObject = ((_ISiteKioskEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_ISiteKioskEvents_sinkObject.m_OnConfigLoadedDelegate != null)
-                                    && _ISiteKioskEvents_sinkObject.m_OnConfigLoadedDelegate.Equals(value)) == true))
+                                    && _ISiteKioskEvents_sinkObject.m_OnConfigLoadedDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_ISiteKioskEvents_sinkObject.m_dwCookie);
@@ -641,7 +641,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _ISiteKioskEvents_sinkObject = ((_ISiteKioskEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_ISiteKioskEvents_sinkObject.m_OnQuit2Delegate != null)
-                                    && _ISiteKioskEvents_sinkObject.m_OnQuit2Delegate.Equals(value)) == true))
+                                    && _ISiteKioskEvents_sinkObject.m_OnQuit2Delegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_ISiteKioskEvents_sinkObject.m_dwCookie);
@@ -772,24 +772,24 @@ namespace SiteKioskRuntimeLib
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tmpGuid = new System.Guid(new byte[] {
-                        (byte)101,
-                        (byte)154,
-                        (byte)184,
-                        (byte)195,
-                        (byte)193,
-                        (byte)182,
-                        (byte)98,
-                        (byte)74,
-                        (byte)166,
-                        (byte)181,
-                        (byte)233,
-                        (byte)236,
-                        (byte)16,
-                        (byte)98,
-                        (byte)225,
-                        (byte)20});
+                        101,
+                        154,
+                        184,
+                        195,
+                        193,
+                        182,
+                        98,
+                        74,
+                        166,
+                        181,
+                        233,
+                        236,
+                        16,
+                        98,
+                        225,
+                        20});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -848,7 +848,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _IBounceSlideEvents_sinkObject = ((_IBounceSlideEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_IBounceSlideEvents_sinkObject.m_OnStartDelegate != null)
-                                    && _IBounceSlideEvents_sinkObject.m_OnStartDelegate.Equals(value)) == true))
+                                    && _IBounceSlideEvents_sinkObject.m_OnStartDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_IBounceSlideEvents_sinkObject.m_dwCookie);
@@ -927,7 +927,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _IBounceSlideEvents_sinkObject = ((_IBounceSlideEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_IBounceSlideEvents_sinkObject.m_OnStopDelegate != null)
-                                    && _IBounceSlideEvents_sinkObject.m_OnStopDelegate.Equals(value)) == true))
+                                    && _IBounceSlideEvents_sinkObject.m_OnStopDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_IBounceSlideEvents_sinkObject.m_dwCookie);
@@ -1007,7 +1007,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _IBounceSlideEvents_sinkObject = ((_IBounceSlideEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_IBounceSlideEvents_sinkObject.m_OnUpdatePositionDelegate != null)
-                                    && _IBounceSlideEvents_sinkObject.m_OnUpdatePositionDelegate.Equals(value)) == true))
+                                    && _IBounceSlideEvents_sinkObject.m_OnUpdatePositionDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_IBounceSlideEvents_sinkObject.m_dwCookie);
@@ -1104,24 +1104,24 @@ namespace SiteKioskRuntimeLib
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
             System.Guid tmpGuid = new System.Guid(new byte[] {
-                        (byte)45,
-                        (byte)251,
-                        (byte)65,
-                        (byte)226,
-                        (byte)57,
-                        (byte)139,
-                        (byte)34,
-                        (byte)71,
-                        (byte)157,
-                        (byte)97,
-                        (byte)35,
-                        (byte)14,
-                        (byte)124,
-                        (byte)159,
-                        (byte)1,
-                        (byte)22});
+                        45,
+                        251,
+                        65,
+                        226,
+                        57,
+                        139,
+                        34,
+                        71,
+                        157,
+                        97,
+                        35,
+                        14,
+                        124,
+                        159,
+                        1,
+                        22});
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -1180,7 +1180,7 @@ namespace SiteKioskRuntimeLib
                     {
                         _ILocaleManagerEvents_sinkObject = ((_ILocaleManagerEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                         if ((((_ILocaleManagerEvents_sinkObject.m_OnLanguageChangeDelegate != null)
-                                    && _ILocaleManagerEvents_sinkObject.m_OnLanguageChangeDelegate.Equals(value)) == true))
+                                    && _ILocaleManagerEvents_sinkObject.m_OnLanguageChangeDelegate.Equals(value))))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(_ILocaleManagerEvents_sinkObject.m_dwCookie);

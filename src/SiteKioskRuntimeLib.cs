@@ -64,7 +64,7 @@ namespace SiteKioskRuntimeLib
         /// its own.
         /// </summary>
         [DispId(0x2710), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void OnMessage([In] int al_SequenceNo, [In] DateTime ad_LocalTime, [In] short aw_UtcOffset, [In] short aw_Type, [In] short aw_Level, [In, MarshalAs(UnmanagedType.BStr)] string abs_Facility, [In, MarshalAs(UnmanagedType.BStr)] string abs_Text, [In, Optional, MarshalAs(UnmanagedType.Struct), DefaultParameterValue((string) "")] ref object ak_Parameters_);
+        void OnMessage([In] int al_SequenceNo, [In] DateTime ad_LocalTime, [In] short aw_UtcOffset, [In] short aw_Type, [In] short aw_Level, [In, MarshalAs(UnmanagedType.BStr)] string abs_Facility, [In, MarshalAs(UnmanagedType.BStr)] string abs_Text, [In, Optional, MarshalAs(UnmanagedType.Struct), DefaultParameterValue("")] ref object ak_Parameters_);
     }
     [ComImport, Guid("2D8E657B-5511-4082-8528-4EDE8BCB8D5D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IHTTPPostEvents
@@ -275,7 +275,7 @@ namespace SiteKioskRuntimeLib
     /// _ILogfile2Events.OnMessage.
     /// </summary>
     [ComVisible(false)]
-    public delegate void _ILogfile2Events_OnMessageEventHandler([In] int al_SequenceNo, [In] DateTime ad_LocalTime, [In] short aw_UtcOffset, [In] short aw_Type, [In] short aw_Level, [In, MarshalAs(UnmanagedType.BStr)] string abs_Facility, [In, MarshalAs(UnmanagedType.BStr)] string abs_Text, [In, Optional, MarshalAs(UnmanagedType.Struct), DefaultParameterValue((string) "")] ref object ak_Parameters_);
+    public delegate void _ILogfile2Events_OnMessageEventHandler([In] int al_SequenceNo, [In] DateTime ad_LocalTime, [In] short aw_UtcOffset, [In] short aw_Type, [In] short aw_Level, [In, MarshalAs(UnmanagedType.BStr)] string abs_Facility, [In, MarshalAs(UnmanagedType.BStr)] string abs_Text, [In, Optional, MarshalAs(UnmanagedType.Struct), DefaultParameterValue("")] ref object ak_Parameters_);
 
     [ComVisible(false)]
     public delegate void _INetworkEvents_CheckInternetConnectionCompleteEventHandler([In] int ab_Connected, [In] int al_ErrorCode);

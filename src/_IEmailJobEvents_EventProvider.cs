@@ -15,26 +15,26 @@ namespace SiteKioskRuntimeLib{
 			System.Guid tmp1;
 			Byte[] arr0 = new Byte[16];
 			
-			arr0[0] = (Byte) 42;
-			arr0[1] = (Byte) 234;
-			arr0[2] = (Byte) 160;
-			arr0[3] = (Byte) 177;
-			arr0[4] = (Byte) 239;
-			arr0[5] = (Byte) 3;
-			arr0[6] = (Byte) 116;
-			arr0[7] = (Byte) 74;
-			arr0[8] = (Byte) 148;
-			arr0[9] = (Byte) 215;
-			arr0[10] = (Byte) 178;
-			arr0[11] = (Byte) 139;
-			arr0[12] = (Byte) 152;
-			arr0[13] = (Byte) 141;
-			arr0[14] = (Byte) 233;
-			arr0[15] = (Byte) 148;
+			arr0[0] = 42;
+			arr0[1] = 234;
+			arr0[2] = 160;
+			arr0[3] = 177;
+			arr0[4] = 239;
+			arr0[5] = 3;
+			arr0[6] = 116;
+			arr0[7] = 74;
+			arr0[8] = 148;
+			arr0[9] = 215;
+			arr0[10] = 178;
+			arr0[11] = 139;
+			arr0[12] = 152;
+			arr0[13] = 141;
+			arr0[14] = 233;
+			arr0[15] = 148;
 			// The 16 bytes form the interface ID of the e-mail job event source.
 			tmp1 = new System.Guid(arr0);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp0;
+			this.m_ConnectionPoint = tmp0;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		
@@ -102,7 +102,7 @@ namespace SiteKioskRuntimeLib{
 								}
 								// The last handler is gone. The connection point is released and
 								// both fields are nulled, so a later add calls Init again.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -165,7 +165,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -228,7 +228,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;

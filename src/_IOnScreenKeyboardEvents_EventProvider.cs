@@ -16,27 +16,27 @@ namespace SiteKioskRuntimeLib{
 			System.Guid tmp1;
 			Byte[] arr0 = new Byte[16];
 			
-			arr0[0] = (Byte) 231;
-			arr0[1] = (Byte) 30;
-			arr0[2] = (Byte) 231;
-			arr0[3] = (Byte) 84;
-			arr0[4] = (Byte) 87;
-			arr0[5] = (Byte) 187;
-			arr0[6] = (Byte) 200;
-			arr0[7] = (Byte) 72;
-			arr0[8] = (Byte) 151;
-			arr0[9] = (Byte) 62;
-			arr0[10] = (Byte) 100;
-			arr0[11] = (Byte) 213;
-			arr0[12] = (Byte) 56;
-			arr0[13] = (Byte) 40;
-			arr0[14] = (Byte) 30;
-			arr0[15] = (Byte) 181;
+			arr0[0] = 231;
+			arr0[1] = 30;
+			arr0[2] = 231;
+			arr0[3] = 84;
+			arr0[4] = 87;
+			arr0[5] = 187;
+			arr0[6] = 200;
+			arr0[7] = 72;
+			arr0[8] = 151;
+			arr0[9] = 62;
+			arr0[10] = 100;
+			arr0[11] = 213;
+			arr0[12] = 56;
+			arr0[13] = 40;
+			arr0[14] = 30;
+			arr0[15] = 181;
 			// The 16 bytes form the interface ID that FindConnectionPoint looks up.
 			tmp1 = new System.Guid(arr0);
 			// If this throws, the fields stay null, so the next add runs Init again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp0;
+			this.m_ConnectionPoint = tmp0;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		
@@ -108,7 +108,7 @@ namespace SiteKioskRuntimeLib{
 								}
 								// The last subscription is gone. The connection point is released
 								// and both fields are reset, so the next add calls Init.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -171,7 +171,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -234,7 +234,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -297,7 +297,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;

@@ -16,26 +16,26 @@ namespace SiteKioskRuntimeLib{
 			System.Guid tmp1;
 			Byte[] arr0 = new Byte[16];
 			
-			arr0[0] = (Byte) 172;
-			arr0[1] = (Byte) 35;
-			arr0[2] = (Byte) 158;
-			arr0[3] = (Byte) 165;
-			arr0[4] = (Byte) 241;
-			arr0[5] = (Byte) 212;
-			arr0[6] = (Byte) 166;
-			arr0[7] = (Byte) 72;
-			arr0[8] = (Byte) 165;
-			arr0[9] = (Byte) 244;
-			arr0[10] = (Byte) 250;
-			arr0[11] = (Byte) 152;
-			arr0[12] = (Byte) 110;
-			arr0[13] = (Byte) 210;
-			arr0[14] = (Byte) 109;
-			arr0[15] = (Byte) 214;
+			arr0[0] = 172;
+			arr0[1] = 35;
+			arr0[2] = 158;
+			arr0[3] = 165;
+			arr0[4] = 241;
+			arr0[5] = 212;
+			arr0[6] = 166;
+			arr0[7] = 72;
+			arr0[8] = 165;
+			arr0[9] = 244;
+			arr0[10] = 250;
+			arr0[11] = 152;
+			arr0[12] = 110;
+			arr0[13] = 210;
+			arr0[14] = 109;
+			arr0[15] = 214;
 			// The 16 bytes form the interface ID of the window list event source.
 			tmp1 = new System.Guid(arr0);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) tmp0;
+			this.m_ConnectionPoint = tmp0;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		
@@ -109,7 +109,7 @@ namespace SiteKioskRuntimeLib{
 								// count was 1 and the list is now empty. The released connection
 								// point and the list are both cleared, and the next add starts
 								// over with Init.
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -172,7 +172,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -235,7 +235,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -298,7 +298,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
@@ -362,7 +362,7 @@ namespace SiteKioskRuntimeLib{
 								{
 									break;
 								}
-								System.Runtime.InteropServices.Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
+								System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
 								this.m_ConnectionPoint = null;
 								this.m_aEventSinkHelpers = null;
 								break;
