@@ -60,7 +60,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnMainWindowAreaChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnMainWindowAreaChanged(_ISiteKioskUIEvents_OnMainWindowAreaChangedEventHandler server) {
+        public void add_OnMainWindowAreaChanged(_ISiteKioskUIEvents_OnMainWindowAreaChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -82,7 +82,7 @@ namespace SiteKioskRuntimeLib {
                 // Kept so that remove can pass it to Unadvise. It is the only link between the
                 // list entry and the runtime's connection.
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnMainWindowAreaChangedDelegate = server;
+                eventSinkHelper.m_OnMainWindowAreaChangedDelegate = value;
                 // The list holds exactly one entry per live connection, and remove walks it to
                 // find the cookie.
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
@@ -97,7 +97,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnMainWindowAreaChanged-Ereignis.
         /// </summary>
-        public void remove_OnMainWindowAreaChanged(_ISiteKioskUIEvents_OnMainWindowAreaChangedEventHandler server) {
+        public void remove_OnMainWindowAreaChanged(_ISiteKioskUIEvents_OnMainWindowAreaChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -114,7 +114,7 @@ namespace SiteKioskRuntimeLib {
                         // for the same method on the same object matches. A null handler never
                         // matches, and helpers created by the other add methods have this field
                         // null and are skipped.
-                        if (((eventSinkHelper.m_OnMainWindowAreaChangedDelegate != null) && eventSinkHelper.m_OnMainWindowAreaChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnMainWindowAreaChangedDelegate != null) && eventSinkHelper.m_OnMainWindowAreaChangedDelegate.Equals(value))) {
                             // The helper leaves the list before Unadvise is called, so if Unadvise
                             // throws, the list no longer holds it.
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -151,7 +151,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnSplitWindowAreaChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnSplitWindowAreaChanged(_ISiteKioskUIEvents_OnSplitWindowAreaChangedEventHandler server) {
+        public void add_OnSplitWindowAreaChanged(_ISiteKioskUIEvents_OnSplitWindowAreaChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -163,7 +163,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnSplitWindowAreaChangedDelegate = server;
+                eventSinkHelper.m_OnSplitWindowAreaChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -176,7 +176,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnSplitWindowAreaChanged-Ereignis.
         /// </summary>
-        public void remove_OnSplitWindowAreaChanged(_ISiteKioskUIEvents_OnSplitWindowAreaChangedEventHandler server) {
+        public void remove_OnSplitWindowAreaChanged(_ISiteKioskUIEvents_OnSplitWindowAreaChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -184,7 +184,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _ISiteKioskUIEvents_SinkHelper eventSinkHelper = ((_ISiteKioskUIEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnSplitWindowAreaChangedDelegate != null) && eventSinkHelper.m_OnSplitWindowAreaChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnSplitWindowAreaChangedDelegate != null) && eventSinkHelper.m_OnSplitWindowAreaChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {
@@ -207,7 +207,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnSplitDockingSideChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnSplitDockingSideChanged(_ISiteKioskUIEvents_OnSplitDockingSideChangedEventHandler server) {
+        public void add_OnSplitDockingSideChanged(_ISiteKioskUIEvents_OnSplitDockingSideChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -219,7 +219,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnSplitDockingSideChangedDelegate = server;
+                eventSinkHelper.m_OnSplitDockingSideChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -232,7 +232,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnSplitDockingSideChanged-Ereignis.
         /// </summary>
-        public void remove_OnSplitDockingSideChanged(_ISiteKioskUIEvents_OnSplitDockingSideChangedEventHandler server) {
+        public void remove_OnSplitDockingSideChanged(_ISiteKioskUIEvents_OnSplitDockingSideChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -240,7 +240,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _ISiteKioskUIEvents_SinkHelper eventSinkHelper = ((_ISiteKioskUIEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnSplitDockingSideChangedDelegate != null) && eventSinkHelper.m_OnSplitDockingSideChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnSplitDockingSideChangedDelegate != null) && eventSinkHelper.m_OnSplitDockingSideChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {
@@ -263,7 +263,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnShowSplitWindow-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnShowSplitWindow(_ISiteKioskUIEvents_OnShowSplitWindowEventHandler server) {
+        public void add_OnShowSplitWindow(_ISiteKioskUIEvents_OnShowSplitWindowEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -275,7 +275,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnShowSplitWindowDelegate = server;
+                eventSinkHelper.m_OnShowSplitWindowDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -288,7 +288,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnShowSplitWindow-Ereignis.
         /// </summary>
-        public void remove_OnShowSplitWindow(_ISiteKioskUIEvents_OnShowSplitWindowEventHandler server) {
+        public void remove_OnShowSplitWindow(_ISiteKioskUIEvents_OnShowSplitWindowEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -296,7 +296,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _ISiteKioskUIEvents_SinkHelper eventSinkHelper = ((_ISiteKioskUIEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnShowSplitWindowDelegate != null) && eventSinkHelper.m_OnShowSplitWindowDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnShowSplitWindowDelegate != null) && eventSinkHelper.m_OnShowSplitWindowDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {
@@ -507,7 +507,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnVolumeChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnVolumeChanged(_IMultimediaEvents_OnVolumeChangedEventHandler server) {
+        public void add_OnVolumeChanged(_IMultimediaEvents_OnVolumeChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -525,7 +525,7 @@ namespace SiteKioskRuntimeLib {
                 eventSinkHelper.m_dwCookie = eventCookie;
                 // Set after Advise. An event raised in between finds the handler still null and is
                 // dropped by the helper's null check.
-                eventSinkHelper.m_OnVolumeChangedDelegate = server;
+                eventSinkHelper.m_OnVolumeChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -538,7 +538,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnVolumeChanged-Ereignis.
         /// </summary>
-        public void remove_OnVolumeChanged(_IMultimediaEvents_OnVolumeChangedEventHandler server) {
+        public void remove_OnVolumeChanged(_IMultimediaEvents_OnVolumeChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 // Takes the same instance lock as the add methods, so a remove cannot interleave
@@ -553,7 +553,7 @@ namespace SiteKioskRuntimeLib {
                         // Helpers added for the other multimedia events have this field null and
                         // are passed over. Delegate equality lets a new delegate for the same
                         // method and target match.
-                        if (((eventSinkHelper.m_OnVolumeChangedDelegate != null) && eventSinkHelper.m_OnVolumeChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnVolumeChangedDelegate != null) && eventSinkHelper.m_OnVolumeChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             // The count was taken before RemoveAt. A value above 1 means other
@@ -580,7 +580,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnMuteChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnMuteChanged(_IMultimediaEvents_OnMuteChangedEventHandler server) {
+        public void add_OnMuteChanged(_IMultimediaEvents_OnMuteChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -592,7 +592,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnMuteChangedDelegate = server;
+                eventSinkHelper.m_OnMuteChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -605,7 +605,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnMuteChanged-Ereignis.
         /// </summary>
-        public void remove_OnMuteChanged(_IMultimediaEvents_OnMuteChangedEventHandler server) {
+        public void remove_OnMuteChanged(_IMultimediaEvents_OnMuteChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -613,7 +613,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _IMultimediaEvents_SinkHelper eventSinkHelper = ((_IMultimediaEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnMuteChangedDelegate != null) && eventSinkHelper.m_OnMuteChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnMuteChangedDelegate != null) && eventSinkHelper.m_OnMuteChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {
@@ -636,7 +636,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnRecVolumeChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnRecVolumeChanged(_IMultimediaEvents_OnRecVolumeChangedEventHandler server) {
+        public void add_OnRecVolumeChanged(_IMultimediaEvents_OnRecVolumeChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -648,7 +648,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnRecVolumeChangedDelegate = server;
+                eventSinkHelper.m_OnRecVolumeChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -661,7 +661,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnRecVolumeChanged-Ereignis.
         /// </summary>
-        public void remove_OnRecVolumeChanged(_IMultimediaEvents_OnRecVolumeChangedEventHandler server) {
+        public void remove_OnRecVolumeChanged(_IMultimediaEvents_OnRecVolumeChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -669,7 +669,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _IMultimediaEvents_SinkHelper eventSinkHelper = ((_IMultimediaEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnRecVolumeChangedDelegate != null) && eventSinkHelper.m_OnRecVolumeChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnRecVolumeChangedDelegate != null) && eventSinkHelper.m_OnRecVolumeChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {
@@ -692,7 +692,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnRecMuteChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnRecMuteChanged(_IMultimediaEvents_OnRecMuteChangedEventHandler server) {
+        public void add_OnRecMuteChanged(_IMultimediaEvents_OnRecMuteChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -704,7 +704,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnRecMuteChangedDelegate = server;
+                eventSinkHelper.m_OnRecMuteChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -717,7 +717,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnRecMuteChanged-Ereignis.
         /// </summary>
-        public void remove_OnRecMuteChanged(_IMultimediaEvents_OnRecMuteChangedEventHandler server) {
+        public void remove_OnRecMuteChanged(_IMultimediaEvents_OnRecMuteChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -725,7 +725,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _IMultimediaEvents_SinkHelper eventSinkHelper = ((_IMultimediaEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnRecMuteChangedDelegate != null) && eventSinkHelper.m_OnRecMuteChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnRecMuteChangedDelegate != null) && eventSinkHelper.m_OnRecMuteChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {
@@ -748,7 +748,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnMicVolumeChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnMicVolumeChanged(_IMultimediaEvents_OnMicVolumeChangedEventHandler server) {
+        public void add_OnMicVolumeChanged(_IMultimediaEvents_OnMicVolumeChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -760,7 +760,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnMicVolumeChangedDelegate = server;
+                eventSinkHelper.m_OnMicVolumeChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -773,7 +773,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnMicVolumeChanged-Ereignis.
         /// </summary>
-        public void remove_OnMicVolumeChanged(_IMultimediaEvents_OnMicVolumeChangedEventHandler server) {
+        public void remove_OnMicVolumeChanged(_IMultimediaEvents_OnMicVolumeChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -781,7 +781,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _IMultimediaEvents_SinkHelper eventSinkHelper = ((_IMultimediaEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnMicVolumeChangedDelegate != null) && eventSinkHelper.m_OnMicVolumeChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnMicVolumeChangedDelegate != null) && eventSinkHelper.m_OnMicVolumeChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {
@@ -804,7 +804,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Fügt dem OnMicMuteChanged-Ereignis einen Sink hinzu.
         /// </summary>
-        public void add_OnMicMuteChanged(_IMultimediaEvents_OnMicMuteChangedEventHandler server) {
+        public void add_OnMicMuteChanged(_IMultimediaEvents_OnMicMuteChangedEventHandler value) {
             // Connection Point bei Bedarf initialisieren.
             bool lockTaken = false;
             try {
@@ -816,7 +816,7 @@ namespace SiteKioskRuntimeLib {
                 int eventCookie = 0;
                 this.m_ConnectionPoint.Advise(eventSinkHelper, out eventCookie);
                 eventSinkHelper.m_dwCookie = eventCookie;
-                eventSinkHelper.m_OnMicMuteChangedDelegate = server;
+                eventSinkHelper.m_OnMicMuteChangedDelegate = value;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
             finally {
@@ -829,7 +829,7 @@ namespace SiteKioskRuntimeLib {
         /// <summary>
         /// Entfernt den angegebenen Sink vom OnMicMuteChanged-Ereignis.
         /// </summary>
-        public void remove_OnMicMuteChanged(_IMultimediaEvents_OnMicMuteChangedEventHandler server) {
+        public void remove_OnMicMuteChanged(_IMultimediaEvents_OnMicMuteChangedEventHandler value) {
             bool lockTaken = false;
             try {
                 System.Threading.Monitor.Enter(this, ref lockTaken);
@@ -837,7 +837,7 @@ namespace SiteKioskRuntimeLib {
                     int eventSinkCount = m_aEventSinkHelpers.Count;
                     for (int i = 0; (i < eventSinkCount); i = (i + 1)) {
                         _IMultimediaEvents_SinkHelper eventSinkHelper = ((_IMultimediaEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((eventSinkHelper.m_OnMicMuteChangedDelegate != null) && eventSinkHelper.m_OnMicMuteChangedDelegate.Equals(server))) {
+                        if (((eventSinkHelper.m_OnMicMuteChangedDelegate != null) && eventSinkHelper.m_OnMicMuteChangedDelegate.Equals(value))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             if ((eventSinkCount > 1)) {

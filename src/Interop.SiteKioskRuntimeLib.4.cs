@@ -48,12 +48,12 @@ namespace SiteKioskRuntimeLib
 		/// Each subscription gets its own sink helper and its own Advise cookie, even when the same
 		/// delegate is added twice. Removing a handler therefore undoes one add at a time.
 		/// </summary>
-		public void add_OnStart(_ISmoothSlideEvents_OnStartEventHandler _ISmoothSlideEvents_OnStartEvent)
+		public void add_OnStart(_ISmoothSlideEvents_OnStartEventHandler value)
 		{
-			bool flag = false;
+			bool lockTaken = false;
 			// Every add and remove locks this instance, so the lazy Init, the sink list and the
 			// release of the connection point never interleave between threads.
-			Monitor.Enter(this, ref flag);
+			Monitor.Enter(this, ref lockTaken);
 			try
 			{
 				// A null connection point means there is no live subscription, either because none
@@ -62,22 +62,22 @@ namespace SiteKioskRuntimeLib
 				{
 					this.Init();
 				}
-				_ISmoothSlideEvents_SinkHelper _ISmoothSlideEvents_SinkHelper = new _ISmoothSlideEvents_SinkHelper();
+				_ISmoothSlideEvents_SinkHelper sinkHelper = new _ISmoothSlideEvents_SinkHelper();
 				int dwCookie = 0;
 				// Advise runs before the helper is stored. If it throws, the list stays unchanged
 				// and nothing is left to Unadvise.
-				this.m_ConnectionPoint.Advise(_ISmoothSlideEvents_SinkHelper, out dwCookie);
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
 				// The cookie must be kept, because Unadvise needs it and is the only way to detach
 				// this sink.
-				_ISmoothSlideEvents_SinkHelper.m_dwCookie = dwCookie;
-				_ISmoothSlideEvents_SinkHelper.m_OnStartDelegate = _ISmoothSlideEvents_OnStartEvent;
-				this.m_aEventSinkHelpers.Add(_ISmoothSlideEvents_SinkHelper);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnStartDelegate = value;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
 				// Exit only if Enter actually took the lock. Otherwise Monitor.Exit would throw
 				// SynchronizationLockException.
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -88,10 +88,10 @@ namespace SiteKioskRuntimeLib
 		/// Removing a delegate that was never added, or removing after all subscriptions are gone,
 		/// does nothing.
 		/// </summary>
-		public void remove_OnStart(_ISmoothSlideEvents_OnStartEventHandler _ISmoothSlideEvents_OnStartEvent)
+		public void remove_OnStart(_ISmoothSlideEvents_OnStartEventHandler value)
 		{
-			bool flag = false;
-			Monitor.Enter(this, ref flag);
+			bool lockTaken = false;
+			Monitor.Enter(this, ref lockTaken);
 			try
 			{
 				// The list is null before the first add and after the last remove.
@@ -100,15 +100,15 @@ namespace SiteKioskRuntimeLib
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						_ISmoothSlideEvents_SinkHelper _ISmoothSlideEvents_SinkHelper = (_ISmoothSlideEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						_ISmoothSlideEvents_SinkHelper sinkHelper = (_ISmoothSlideEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 						// Matching uses delegate equality, so the handler must be the same method
 						// on the same target. Sinks that carry only another event's delegate are
 						// skipped.
-						if (_ISmoothSlideEvents_SinkHelper.m_OnStartDelegate != null && _ISmoothSlideEvents_SinkHelper.m_OnStartDelegate.Equals(_ISmoothSlideEvents_OnStartEvent))
+						if (sinkHelper.m_OnStartDelegate != null && sinkHelper.m_OnStartDelegate.Equals(value))
 						{
 							// Only the first matching sink is detached, which undoes one add.
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ISmoothSlideEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							// The count was read before RemoveAt, so 1 here means the list is now
 							// empty. Releasing the connection point and nulling both fields makes
 							// the next add run Init again.
@@ -127,7 +127,7 @@ namespace SiteKioskRuntimeLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -137,26 +137,26 @@ namespace SiteKioskRuntimeLib
 		/// <summary>
 		/// Same pattern as add_OnStart, with the helper carrying only the OnStop delegate.
 		/// </summary>
-		public void add_OnStop(_ISmoothSlideEvents_OnStopEventHandler _ISmoothSlideEvents_OnStopEvent)
+		public void add_OnStop(_ISmoothSlideEvents_OnStopEventHandler value)
 		{
-			bool flag = false;
-			Monitor.Enter(this, ref flag);
+			bool lockTaken = false;
+			Monitor.Enter(this, ref lockTaken);
 			try
 			{
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
-				_ISmoothSlideEvents_SinkHelper _ISmoothSlideEvents_SinkHelper = new _ISmoothSlideEvents_SinkHelper();
+				_ISmoothSlideEvents_SinkHelper sinkHelper = new _ISmoothSlideEvents_SinkHelper();
 				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(_ISmoothSlideEvents_SinkHelper, out dwCookie);
-				_ISmoothSlideEvents_SinkHelper.m_dwCookie = dwCookie;
-				_ISmoothSlideEvents_SinkHelper.m_OnStopDelegate = _ISmoothSlideEvents_OnStopEvent;
-				this.m_aEventSinkHelpers.Add(_ISmoothSlideEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnStopDelegate = value;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -166,10 +166,10 @@ namespace SiteKioskRuntimeLib
 		/// <summary>
 		/// Same pattern as remove_OnStart, with matching done on the OnStop delegate.
 		/// </summary>
-		public void remove_OnStop(_ISmoothSlideEvents_OnStopEventHandler _ISmoothSlideEvents_OnStopEvent)
+		public void remove_OnStop(_ISmoothSlideEvents_OnStopEventHandler value)
 		{
-			bool flag = false;
-			Monitor.Enter(this, ref flag);
+			bool lockTaken = false;
+			Monitor.Enter(this, ref lockTaken);
 			try
 			{
 				if (this.m_aEventSinkHelpers != null)
@@ -177,11 +177,11 @@ namespace SiteKioskRuntimeLib
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						_ISmoothSlideEvents_SinkHelper _ISmoothSlideEvents_SinkHelper = (_ISmoothSlideEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ISmoothSlideEvents_SinkHelper.m_OnStopDelegate != null && _ISmoothSlideEvents_SinkHelper.m_OnStopDelegate.Equals(_ISmoothSlideEvents_OnStopEvent))
+						_ISmoothSlideEvents_SinkHelper sinkHelper = (_ISmoothSlideEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnStopDelegate != null && sinkHelper.m_OnStopDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ISmoothSlideEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count == 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -195,7 +195,7 @@ namespace SiteKioskRuntimeLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -206,26 +206,26 @@ namespace SiteKioskRuntimeLib
 		/// Same pattern as add_OnStart, with the helper carrying only the OnUpdatePosition
 		/// delegate.
 		/// </summary>
-		public void add_OnUpdatePosition(_ISmoothSlideEvents_OnUpdatePositionEventHandler _ISmoothSlideEvents_OnUpdatePositionEvent)
+		public void add_OnUpdatePosition(_ISmoothSlideEvents_OnUpdatePositionEventHandler value)
 		{
-			bool flag = false;
-			Monitor.Enter(this, ref flag);
+			bool lockTaken = false;
+			Monitor.Enter(this, ref lockTaken);
 			try
 			{
 				if (this.m_ConnectionPoint == null)
 				{
 					this.Init();
 				}
-				_ISmoothSlideEvents_SinkHelper _ISmoothSlideEvents_SinkHelper = new _ISmoothSlideEvents_SinkHelper();
+				_ISmoothSlideEvents_SinkHelper sinkHelper = new _ISmoothSlideEvents_SinkHelper();
 				int dwCookie = 0;
-				this.m_ConnectionPoint.Advise(_ISmoothSlideEvents_SinkHelper, out dwCookie);
-				_ISmoothSlideEvents_SinkHelper.m_dwCookie = dwCookie;
-				_ISmoothSlideEvents_SinkHelper.m_OnUpdatePositionDelegate = _ISmoothSlideEvents_OnUpdatePositionEvent;
-				this.m_aEventSinkHelpers.Add(_ISmoothSlideEvents_SinkHelper);
+				this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+				sinkHelper.m_dwCookie = dwCookie;
+				sinkHelper.m_OnUpdatePositionDelegate = value;
+				this.m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}
@@ -235,10 +235,10 @@ namespace SiteKioskRuntimeLib
 		/// <summary>
 		/// Same pattern as remove_OnStart, with matching done on the OnUpdatePosition delegate.
 		/// </summary>
-		public void remove_OnUpdatePosition(_ISmoothSlideEvents_OnUpdatePositionEventHandler _ISmoothSlideEvents_OnUpdatePositionEvent)
+		public void remove_OnUpdatePosition(_ISmoothSlideEvents_OnUpdatePositionEventHandler value)
 		{
-			bool flag = false;
-			Monitor.Enter(this, ref flag);
+			bool lockTaken = false;
+			Monitor.Enter(this, ref lockTaken);
 			try
 			{
 				if (this.m_aEventSinkHelpers != null)
@@ -246,11 +246,11 @@ namespace SiteKioskRuntimeLib
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						_ISmoothSlideEvents_SinkHelper _ISmoothSlideEvents_SinkHelper = (_ISmoothSlideEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-						if (_ISmoothSlideEvents_SinkHelper.m_OnUpdatePositionDelegate != null && _ISmoothSlideEvents_SinkHelper.m_OnUpdatePositionDelegate.Equals(_ISmoothSlideEvents_OnUpdatePositionEvent))
+						_ISmoothSlideEvents_SinkHelper sinkHelper = (_ISmoothSlideEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+						if (sinkHelper.m_OnUpdatePositionDelegate != null && sinkHelper.m_OnUpdatePositionDelegate.Equals(value))
 						{
 							this.m_aEventSinkHelpers.RemoveAt(i);
-							this.m_ConnectionPoint.Unadvise(_ISmoothSlideEvents_SinkHelper.m_dwCookie);
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count == 1)
 							{
 								Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -264,7 +264,7 @@ namespace SiteKioskRuntimeLib
 			}
 			finally
 			{
-				if (flag)
+				if (lockTaken)
 				{
 					Monitor.Exit(this);
 				}

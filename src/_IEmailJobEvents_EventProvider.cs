@@ -11,30 +11,30 @@ namespace SiteKioskRuntimeLib{
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp0;
-			System.Guid tmp1;
-			Byte[] arr0 = new Byte[16];
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+			System.Guid guid;
+			Byte[] guidBytes = new Byte[16];
 			
-			arr0[0] = 42;
-			arr0[1] = 234;
-			arr0[2] = 160;
-			arr0[3] = 177;
-			arr0[4] = 239;
-			arr0[5] = 3;
-			arr0[6] = 116;
-			arr0[7] = 74;
-			arr0[8] = 148;
-			arr0[9] = 215;
-			arr0[10] = 178;
-			arr0[11] = 139;
-			arr0[12] = 152;
-			arr0[13] = 141;
-			arr0[14] = 233;
-			arr0[15] = 148;
+			guidBytes[0] = 42;
+			guidBytes[1] = 234;
+			guidBytes[2] = 160;
+			guidBytes[3] = 177;
+			guidBytes[4] = 239;
+			guidBytes[5] = 3;
+			guidBytes[6] = 116;
+			guidBytes[7] = 74;
+			guidBytes[8] = 148;
+			guidBytes[9] = 215;
+			guidBytes[10] = 178;
+			guidBytes[11] = 139;
+			guidBytes[12] = 152;
+			guidBytes[13] = 141;
+			guidBytes[14] = 233;
+			guidBytes[15] = 148;
 			// The 16 bytes form the interface ID of the e-mail job event source.
-			tmp1 = new System.Guid(arr0);
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-			this.m_ConnectionPoint = tmp0;
+			guid = new System.Guid(guidBytes);
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		

@@ -12,31 +12,31 @@ namespace SiteKioskRuntimeLib{
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp0;
-			System.Guid tmp1;
-			Byte[] arr0 = new Byte[16];
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+			System.Guid guid;
+			Byte[] guidBytes = new Byte[16];
 			
-			arr0[0] = 231;
-			arr0[1] = 30;
-			arr0[2] = 231;
-			arr0[3] = 84;
-			arr0[4] = 87;
-			arr0[5] = 187;
-			arr0[6] = 200;
-			arr0[7] = 72;
-			arr0[8] = 151;
-			arr0[9] = 62;
-			arr0[10] = 100;
-			arr0[11] = 213;
-			arr0[12] = 56;
-			arr0[13] = 40;
-			arr0[14] = 30;
-			arr0[15] = 181;
+			guidBytes[0] = 231;
+			guidBytes[1] = 30;
+			guidBytes[2] = 231;
+			guidBytes[3] = 84;
+			guidBytes[4] = 87;
+			guidBytes[5] = 187;
+			guidBytes[6] = 200;
+			guidBytes[7] = 72;
+			guidBytes[8] = 151;
+			guidBytes[9] = 62;
+			guidBytes[10] = 100;
+			guidBytes[11] = 213;
+			guidBytes[12] = 56;
+			guidBytes[13] = 40;
+			guidBytes[14] = 30;
+			guidBytes[15] = 181;
 			// The 16 bytes form the interface ID that FindConnectionPoint looks up.
-			tmp1 = new System.Guid(arr0);
+			guid = new System.Guid(guidBytes);
 			// If this throws, the fields stay null, so the next add runs Init again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-			this.m_ConnectionPoint = tmp0;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		

@@ -12,30 +12,30 @@ namespace SiteKioskRuntimeLib{
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp0;
-			System.Guid tmp1;
-			Byte[] arr0 = new Byte[16];
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+			System.Guid guid;
+			Byte[] guidBytes = new Byte[16];
 			
-			arr0[0] = 172;
-			arr0[1] = 35;
-			arr0[2] = 158;
-			arr0[3] = 165;
-			arr0[4] = 241;
-			arr0[5] = 212;
-			arr0[6] = 166;
-			arr0[7] = 72;
-			arr0[8] = 165;
-			arr0[9] = 244;
-			arr0[10] = 250;
-			arr0[11] = 152;
-			arr0[12] = 110;
-			arr0[13] = 210;
-			arr0[14] = 109;
-			arr0[15] = 214;
+			guidBytes[0] = 172;
+			guidBytes[1] = 35;
+			guidBytes[2] = 158;
+			guidBytes[3] = 165;
+			guidBytes[4] = 241;
+			guidBytes[5] = 212;
+			guidBytes[6] = 166;
+			guidBytes[7] = 72;
+			guidBytes[8] = 165;
+			guidBytes[9] = 244;
+			guidBytes[10] = 250;
+			guidBytes[11] = 152;
+			guidBytes[12] = 110;
+			guidBytes[13] = 210;
+			guidBytes[14] = 109;
+			guidBytes[15] = 214;
 			// The 16 bytes form the interface ID of the window list event source.
-			tmp1 = new System.Guid(arr0);
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp1, out tmp0);
-			this.m_ConnectionPoint = tmp0;
+			guid = new System.Guid(guidBytes);
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 		
